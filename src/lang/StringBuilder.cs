@@ -1,0 +1,47 @@
+using System.Text;
+
+namespace com.rallatra.lang
+{
+/// <summary>
+/// Java-style wrapper over System.Text.StringBuilder. Positions are start-inclusive and
+/// end-exclusive.
+/// </summary>
+public class StringBuilder
+{
+    private System.Text.StringBuilder builder;
+    public StringBuilder(string str)
+    {
+        builder = new System.Text.StringBuilder(str);
+    }
+    public string substring(int start, int end)
+    {
+        // With start 2 and end 5 the length is 3, so characters 2, 3 and 4 are returned.
+        int length = end-start;
+        return builder.ToString().Substring(start, length);
+    }
+    public void appendString(string s)
+    {
+        builder.Append(s);
+    }
+    public int length1()
+    {
+        return builder.Length;
+    }
+    public void replace(int start, int end, string str)
+    {
+        int length = end-start;
+        string oldString = builder.ToString().Substring(start, length);
+        // Replaces every occurrence of the old text within the window. Since the window holds
+        // exactly that text, only that span changes.
+        builder.Replace(oldString, str, start, length);
+    }
+    public void insert(int position, char c)
+    {
+        builder.Insert(position, c);
+    }
+    override public string ToString()
+    {
+        return builder.ToString();
+    }
+}
+}
