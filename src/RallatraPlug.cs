@@ -8,7 +8,7 @@ using com.rallatra.network;
 
 namespace com.rallatra
 {
-    public class RallatraPlug : AbstractRallatraPlug
+    public class RallatraPlug : AbstractNuggetaPlug
     {
         /// <summary>
         /// Connection ids are staged here and written to NStorage only from pump. This keeps
@@ -31,7 +31,7 @@ namespace com.rallatra
             {
                 // The id is stored under a single key, so a later id replaces an earlier one that
                 // is still pending. Only the latest is written out.
-                pendingWriteStorage[AbstractRallatraPlug.CONNECTION_ID_KEY] = connectionId;
+                pendingWriteStorage[AbstractNuggetaPlug.CONNECTION_ID_KEY] = connectionId;
             }
         }
 

@@ -4,7 +4,7 @@ namespace com.rallatra.network{
 	/**
 	 * Any message specific to the game should implement this class
 	 */
-	public interface GameMessage : Message {
+	public partial interface GameMessage : Message {
 		
 		/**
 		 * As the device can be connected to several game, a game id allow 
@@ -12,11 +12,5 @@ namespace com.rallatra.network{
 		 * @param gameId the id of the game
 		 */
 		void setGameId(String gameId);
-
-		/**
-		 * Get the game id
-		 * @return the game id
-		 */
-		String getGameId();
 	}
 }

@@ -5,7 +5,7 @@ namespace com.rallatra.network{
 	/// <summary>
 	/// A message tied to one game, adding a game identifier to the request identifier.
 	/// </summary>
-	public interface GameMessage:Message{
+	public partial interface GameMessage:Message{
 
 		/// <summary>
 		/// Gets the game identifier.

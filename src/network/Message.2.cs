@@ -4,14 +4,8 @@ namespace com.rallatra.network{
 	/**
 	 * Message packaging informations exchanged between nuggeta and a client system
 	 */
-	public interface Message : Serializable {
+	public partial interface Message : Serializable {
 
-		/**
-		 * Get the request Id
-		 * @return the request id
-		 */
-		String getRequestId();
-	
 		/**
 		 * Set the request id
 		 * @param messageID the message id

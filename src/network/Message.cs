@@ -5,7 +5,7 @@ namespace com.rallatra.network{
 	/// <summary>
 	/// Every message carries a request identifier and can be copied and serialized.
 	/// </summary>
-	public interface Message : Serializable,Cloneable{
+	public partial interface Message : Serializable,Cloneable{
 
 		/// <summary>
 		/// Gets the request identifier.

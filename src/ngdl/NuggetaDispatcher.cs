@@ -341,18 +341,18 @@ namespace com.rallatra.ngdl
 			// Server-side errors are dispatched as ordinary messages, so an exception object is
 			// delivered to listeners and handlers rather than thrown. If no listener or handler is
 			// registered for it, the error goes unnoticed.
-			if(message.getSerializerID() == NuggetaException.serializerID)
+			if(message.getSerializerID() == RallatraException.serializerID)
 			{
 				for(int i = 0; i < globalListeners.Count; i++)
 				{
 					NuggetaMessageListener listener = globalListeners[i];
-					listener.onNuggetaException((NuggetaException) message);
+					listener.onNuggetaException((RallatraException) message);
 				}
 
 				for(int i = 0; i < NuggetaExceptionHandlers.Count; i++)
 				{
 					NuggetaExceptionHandler handler = NuggetaExceptionHandlers[i];
-					handler((NuggetaException) message);
+					handler((RallatraException) message);
 				}
 			}
 			if(message.getSerializerID() == OpenConnection.serializerID)

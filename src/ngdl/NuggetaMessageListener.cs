@@ -39,7 +39,7 @@ namespace com.rallatra.ngdl{
 		/// <summary>
 		/// A server-side error arrives here as a message rather than being thrown in the client.
 		/// </summary>
-		void onNuggetaException(com.rallatra.ngdl.nobjects.NuggetaException message); /* called when a NuggetaException has been received */
+		void onNuggetaException(com.rallatra.ngdl.nobjects.RallatraException message); /* called when a RallatraException has been received */
 		/// <summary>
 		/// This is grouped with the connection events but carries an OpenConnection object.
 		/// </summary>

@@ -5,7 +5,7 @@ namespace com.rallatra.ngdl {
 /// Listener in which every handler has an empty body, so any message arriving through one of these
 /// methods is ignored. There is one method per incoming server message type.
 /// </summary>
-public class RallatraMessageAdapter : RallatraMessageListener
+public class RallatraMessageAdapter : NuggetaMessageListener
   {
   /// <summary>
   /// Handshake replies are ignored here.
@@ -32,7 +32,7 @@ public class RallatraMessageAdapter : RallatraMessageListener
   /// <summary>
   /// Exceptions reported through this listener are dropped without being logged.
   /// </summary>
-  public void onRallatraException(RallatraException message)  {}
+  public void onNuggetaException(RallatraException message)  {}
   public void onOpenConnection(OpenConnection message)  {}
   public void onChallengeAccepted(ChallengeAccepted message)  {}
   public void onChallengeRefused(ChallengeRefused message)  {}

@@ -13,7 +13,7 @@ namespace com.rallatra.tester
 	/// </summary>
 	public class ApiTester
 	{
-		NuggetaPlug nuggetaPlug;
+		RallatraPlug nuggetaPlug;
 		NLogger logger = NLoggerFactory.getLogger("ApiTester");
 
 		// TEST PARAMS
@@ -34,7 +34,7 @@ namespace com.rallatra.tester
 		/// </summary>
 		long loginSalt = NSystem.currentTimeMillis() ;
 
-		public ApiTester(NuggetaPlug nuggetaPlug)
+		public ApiTester(RallatraPlug nuggetaPlug)
 		{
 			this.nuggetaPlug = nuggetaPlug;
 		}

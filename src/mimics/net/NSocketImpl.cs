@@ -1,7 +1,6 @@
 using System;
 using System.Net;
 using System.Net.Sockets;
-using com.rallatra.mimics.exceptions;
 using com.rallatra.mimics.log;
 using com.rallatra.mimics.net;
 using com.rallatra.mimics.serialization.binary;

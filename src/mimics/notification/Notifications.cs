@@ -1,12 +1,7 @@
 using UnityEngine;
 
 using com.rallatra.network;
-using com.rallatra.ngdl.loader;
-using com.rallatra.mimics.prefab;
-using com.rallatra.mimics.context;
 using com.rallatra.ngdl.nobjects;
-using com.rallatra.tools;
-using com.rallatra.mimics.view;
 
 namespace com.rallatra.mimics.notification
 {

@@ -1,5 +1,4 @@
 using System;
-using com.rallatra.ngdl.loader;
 using com.rallatra.network;
 using com.rallatra.ngdl.nobjects;
 using com.rallatra.mimics.database;

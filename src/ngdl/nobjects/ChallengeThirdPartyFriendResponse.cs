@@ -1,7 +1,6 @@
 using System;
 using com.rallatra.network;
 using com.rallatra.mimics.database;
-using com.rallatra.ngdl.loader;
 using com.rallatra.ngdl.nobjects;
 namespace com.rallatra.ngdl.nobjects
 {

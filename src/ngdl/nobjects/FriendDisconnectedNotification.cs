@@ -4,7 +4,6 @@ using System;
 using com.rallatra.network;
 using com.rallatra.network.plug;
 using com.rallatra.ngdl.nobjects;
-using com.rallatra.mimics.collection;
 using com.rallatra.mimics.log;
 
 namespace com.rallatra.ngdl.nobjects {

@@ -4,19 +4,18 @@ using System;
 using com.rallatra.network;
 using com.rallatra.network.plug;
 using com.rallatra.ngdl.nobjects;
-using com.rallatra.mimics.collection;
 using com.rallatra.mimics.log;
 
 namespace com.rallatra.ngdl.nobjects {
 /// <summary>
-/// Request message carrying a request id and a RallatraQuery. Each field has a flag recording
+/// Request message carrying a request id and a NuggetaQuery. Each field has a flag recording
 /// whether it was set.
 /// </summary>
 public class GetChallengesRequest : Message, com.rallatra.network.Serializable {
 		
 		public static short serializerID = (short)-10597;
 		protected string _RequestId;
-		protected ngdl.nobjects.RallatraQuery _DbQuery;
+		protected ngdl.nobjects.NuggetaQuery _DbQuery;
 		protected bool _RequestIdSet = false;
 		protected bool _DbQuerySet = false;
 	
@@ -59,17 +58,17 @@ public class GetChallengesRequest : Message, com.rallatra.network.Serializable {
 		}
 	
 		/// <summary>
-		/// element : dbQuery of type RallatraQuery
+		/// element : dbQuery of type NuggetaQuery
 		/// </summary>
-		public  ngdl.nobjects.RallatraQuery getDbQuery()
+		public  ngdl.nobjects.NuggetaQuery getDbQuery()
 		{
 			return _DbQuery;
 		}
 	
 		/// <summary>
-		/// element : dbQuery of type RallatraQuery
+		/// element : dbQuery of type NuggetaQuery
 		/// </summary>
-		public  void setDbQuery(ngdl.nobjects.RallatraQuery value)
+		public  void setDbQuery(ngdl.nobjects.NuggetaQuery value)
 		{
 			this._DbQuery = value;
 			// Stores the query by reference. A query changed later changes this request too.
@@ -111,7 +110,7 @@ public class GetChallengesRequest : Message, com.rallatra.network.Serializable {
 			if(_DbQuerySet){
 				// The query is cloned so the copy does not share it. If setDbQuery was called with
 				// null, this throws.
-				res.setDbQuery((ngdl.nobjects.RallatraQuery) _DbQuery.clone());
+				res.setDbQuery((ngdl.nobjects.NuggetaQuery) _DbQuery.clone());
 			}		
 			return res;
 		}

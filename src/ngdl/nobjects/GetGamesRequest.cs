@@ -12,7 +12,7 @@ namespace com.rallatra.ngdl.nobjects
         protected string _RequestId;
         protected bool _RequestIdSet = false;
 
-        protected RallatraQuery _DbQuery;
+        protected NuggetaQuery _DbQuery;
         protected bool _DbQuerySet = false;
 
         public GetGamesRequest() {
@@ -41,14 +41,14 @@ namespace com.rallatra.ngdl.nobjects
         /** Field db_query
         */
 
-        public RallatraQuery getDbQuery() {
+        public NuggetaQuery getDbQuery() {
             return this._DbQuery;
         }
 
         /// <summary>
         /// Stored by reference. Only clone() makes a separate query.
         /// </summary>
-        public void setDbQuery(RallatraQuery value) {
+        public void setDbQuery(NuggetaQuery value) {
             this._DbQuery = value;
             this._DbQuerySet = true;
         }
@@ -84,7 +84,7 @@ namespace com.rallatra.ngdl.nobjects
             }
 
             if (this._DbQuerySet) {
-                copy.setDbQuery((RallatraQuery) this._DbQuery.clone());
+                copy.setDbQuery((NuggetaQuery) this._DbQuery.clone());
             }
             return copy;
         }

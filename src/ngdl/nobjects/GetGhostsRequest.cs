@@ -10,7 +10,7 @@ namespace com.rallatra.ngdl.nobjects
      * Object Class Structure :
      * |
      * |GetGhostsRequest
-     * |--> {@link com.rallatra.ngdl.nobjects.RallatraQuery} _DbQuery
+     * |--> {@link com.rallatra.ngdl.nobjects.NuggetaQuery} _DbQuery
      * |--> {@link System.String} _RequestId
      * </pre>
      */
@@ -19,7 +19,7 @@ namespace com.rallatra.ngdl.nobjects
         //Description of attribute "getRequestId" from ObjectDefinitionClass GetGhostsRequest
         protected String _RequestId;
         //Description of attribute "getDbQuery" from ObjectDefinitionClass GetGhostsRequest
-        protected RallatraQuery _DbQuery;
+        protected NuggetaQuery _DbQuery;
 
         /// <summary>
         /// A set flag records an assignment, whether or not the value is null.
@@ -65,21 +65,21 @@ namespace com.rallatra.ngdl.nobjects
         }
 
         /**
-         * get attribute _DbQuery from type RallatraQuery from ObjectDefinitionClass GetGhostsRequest.
+         * get attribute _DbQuery from type NuggetaQuery from ObjectDefinitionClass GetGhostsRequest.
          * <p>
-         * @return a {@link com.rallatra.ngdl.nobjects.RallatraQuery}
+         * @return a {@link com.rallatra.ngdl.nobjects.NuggetaQuery}
          */
-        public RallatraQuery getDbQuery()
+        public NuggetaQuery getDbQuery()
         {
             return _DbQuery;
         }
 
         /**
-         * set attribute _DbQuery from type RallatraQuery from ObjectDefinitionClass GetGhostsRequest.
+         * set attribute _DbQuery from type NuggetaQuery from ObjectDefinitionClass GetGhostsRequest.
          * <p>
-         * @param value a {@link com.rallatra.ngdl.nobjects.RallatraQuery}
+         * @param value a {@link com.rallatra.ngdl.nobjects.NuggetaQuery}
          */
-        public void setDbQuery(RallatraQuery value)
+        public void setDbQuery(NuggetaQuery value)
         {
             this._DbQuery=value;
             _DbQuerySet=true;
@@ -117,7 +117,7 @@ namespace com.rallatra.ngdl.nobjects
             // A query set to null makes _DbQuerySet true, and the clone call below then throws.
             if(_DbQuerySet)
             {
-                obj.setDbQuery((RallatraQuery)_DbQuery.clone());
+                obj.setDbQuery((NuggetaQuery)_DbQuery.clone());
             }
 
             return obj;

@@ -12,7 +12,7 @@ namespace com.rallatra.ngdl.nobjects
     {
         public static Int16 serializerID = -10777;
         protected System.String _RequestId;
-        protected RallatraQuery _DbQuery;
+        protected NuggetaQuery _DbQuery;
         protected bool _RequestIdSet = false;
         protected bool _DbQuerySet = false;
 
@@ -41,12 +41,12 @@ namespace com.rallatra.ngdl.nobjects
             this._RequestIdSet = false;
         }
 
-        public RallatraQuery getDbQuery()
+        public NuggetaQuery getDbQuery()
         {
             return this._DbQuery;
         }
 
-        public void setDbQuery(RallatraQuery value)
+        public void setDbQuery(NuggetaQuery value)
         {
             this._DbQuery = value;
             this._DbQuerySet = true;
@@ -77,7 +77,7 @@ namespace com.rallatra.ngdl.nobjects
             // The query is cloned so the copy does not share it; a set but null query throws here.
             if (this._DbQuerySet)
             {
-                returnValue.setDbQuery((RallatraQuery) this._DbQuery.clone());            
+                returnValue.setDbQuery((NuggetaQuery) this._DbQuery.clone());            
             }
             return returnValue;
         }

@@ -34,7 +34,7 @@ namespace com.rallatra.serialization.binary
             int totalSize = size1 * size2;
             for (var index2 = 0; index2 < totalSize; index2++)
             {
-                result.addItem(readObject(factory, stream));
+                result.setItem(readObject(factory, stream), (short)(index2 / size2), (short)(index2 % size2));
             }
             return result;
         }

@@ -264,7 +264,7 @@ namespace com.rallatra.serialization.str
 
 			for (Int32 i = 0; i < numberOfItems; i++)
 			{
-				returnValue.addItem(StringInputStream.readObject(factory, stream));
+				returnValue.setItem(StringInputStream.readObject(factory, stream), (short)(i / columns), (short)(i % columns));
 			}
 			
 			return returnValue;

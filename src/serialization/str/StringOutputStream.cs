@@ -8,9 +8,7 @@ using com.rallatra.mimics.utils;
 using com.rallatra.impl.serialization;
 using com.rallatra.util;
 using com.rallatra.database;
-using com.rallatra.database.util;
 using com.rallatra.ngdl.nobjects;
-using com.rallatra.ngdl.enums;
 
 namespace com.rallatra.serialization.str
 {

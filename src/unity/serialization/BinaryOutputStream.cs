@@ -1,7 +1,6 @@
 using com.rallatra.network;
 using com.rallatra.ngdl.nobjects;
 using com.rallatra.serialization;
-using com.rallatra.unity.nobjects;
 
 namespace com.rallatra.unity.serialization
 {

@@ -2,11 +2,6 @@ using System.Runtime.CompilerServices;
 
 using com.rallatra.mimics;
 using com.rallatra.mimics.log;
-using com.rallatra.mimics.logger;
-using com.rallatra.mimics.thread;
-using com.rallatra.mimics.timer;
-using com.rallatra.mimics.util;
-using com.rallatra.mzyx.network.events;
 using com.rallatra.network;
 using com.rallatra.network.plug;
 

@@ -19,7 +19,7 @@ namespace com.rallatra.impl.network.plug
 		/// Listener registrations are forwarded to this dispatcher. It is created with the
 		/// instance, so handlers can be added before any connection exists.
 		/// </summary>
-		protected RallatraDispatcher rallatraDispatcher = new RallatraDispatcher();
+		protected NuggetaDispatcher nuggetaDispatcher = new NuggetaDispatcher();
 	
 		
 		/// <summary>
@@ -521,7 +521,7 @@ namespace com.rallatra.impl.network.plug
 		/// Sends both a query and matchmaking conditions in one request. Replies use the same
 		/// handler type as the plain searchImmediateGame.
 		/// </summary>
-		public void searchImmediateGameByConditions(RallatraQuery query, MatchMakingConditions matchMakingConditions)
+		public void searchImmediateGameByConditions(NuggetaQuery query, MatchMakingConditions matchMakingConditions)
 		{
 			SearchImmediateGameByConditionsRequest req = new SearchImmediateGameByConditionsRequest();
 			req.setQuery(query);
@@ -529,7 +529,7 @@ namespace com.rallatra.impl.network.plug
 			sendMessage(req);
 		}
 
-		public void searchImmediateGameByConditionsRequest(RallatraQuery query, MatchMakingConditions matchMakingConditions, SearchImmediateGameResponseHandler searchImmediateGameResponseHandler)
+		public void searchImmediateGameByConditionsRequest(NuggetaQuery query, MatchMakingConditions matchMakingConditions, SearchImmediateGameResponseHandler searchImmediateGameResponseHandler)
 		{
 			SearchImmediateGameByConditionsRequest req = new SearchImmediateGameByConditionsRequest();
 			req.setQuery(query);
@@ -611,14 +611,14 @@ namespace com.rallatra.impl.network.plug
 		/// The query object is placed on the request as given. Filtering and paging are described
 		/// by it, not by this method.
 		/// </summary>
-		public void getChallenges(RallatraQuery dbQuery)
+		public void getChallenges(NuggetaQuery dbQuery)
 		{
 			GetChallengesRequest req = new GetChallengesRequest();
 			req.setDbQuery(dbQuery);
 			sendMessage(req);
 		}
 
-		public void getChallengesRequest(RallatraQuery dbQuery, GetChallengesResponseHandler getChallengesResponseHandler)
+		public void getChallengesRequest(NuggetaQuery dbQuery, GetChallengesResponseHandler getChallengesResponseHandler)
 		{
 			GetChallengesRequest req = new GetChallengesRequest();
 			req.setDbQuery(dbQuery);
@@ -679,14 +679,14 @@ namespace com.rallatra.impl.network.plug
 			request(req, createGameResponseHandler);
 		}
 		
-		public void getGames(RallatraQuery dbQuery)
+		public void getGames(NuggetaQuery dbQuery)
 		{
 			GetGamesRequest req = new GetGamesRequest();
 			req.setDbQuery(dbQuery);
 			sendMessage(req);
 		}
 
-		public void getGamesRequest(RallatraQuery dbQuery, GetGamesResponseHandler getGamesResponseHandler)
+		public void getGamesRequest(NuggetaQuery dbQuery, GetGamesResponseHandler getGamesResponseHandler)
 		{
 			GetGamesRequest req = new GetGamesRequest();
 			req.setDbQuery(dbQuery);
@@ -710,14 +710,14 @@ namespace com.rallatra.impl.network.plug
 			request(req, saveAsGhostResponseHandler);
 		}
 		
-		public void getGhosts(RallatraQuery dbQuery)
+		public void getGhosts(NuggetaQuery dbQuery)
 		{
 			GetGhostsRequest req = new GetGhostsRequest();
 			req.setDbQuery(dbQuery);
 			sendMessage(req);
 		}
 
-		public void getGhostsRequest(RallatraQuery dbQuery, GetGhostsResponseHandler getGhostsResponseHandler)
+		public void getGhostsRequest(NuggetaQuery dbQuery, GetGhostsResponseHandler getGhostsResponseHandler)
 		{
 			GetGhostsRequest req = new GetGhostsRequest();
 			req.setDbQuery(dbQuery);
@@ -791,14 +791,14 @@ namespace com.rallatra.impl.network.plug
 			request(req, sendGameChatResponseHandler);
 		}
 		
-		public void getStorables(RallatraQuery dbQuery)
+		public void getStorables(NuggetaQuery dbQuery)
 		{
 			GetStorablesRequest req = new GetStorablesRequest();
 			req.setDbQuery(dbQuery);
 			sendMessage(req);
 		}
 
-		public void getStorablesRequest(RallatraQuery dbQuery, GetStorablesResponseHandler getStorablesResponseHandler)
+		public void getStorablesRequest(NuggetaQuery dbQuery, GetStorablesResponseHandler getStorablesResponseHandler)
 		{
 			GetStorablesRequest req = new GetStorablesRequest();
 			req.setDbQuery(dbQuery);
@@ -1113,14 +1113,14 @@ namespace com.rallatra.impl.network.plug
 			request(req, removePlayerStorableResponseHandler);
 		}
 		
-		public void getPlayerStorables(RallatraQuery dbQuery)
+		public void getPlayerStorables(NuggetaQuery dbQuery)
 		{
 			GetPlayerStorablesRequest req = new GetPlayerStorablesRequest();
 			req.setDbQuery(dbQuery);
 			sendMessage(req);
 		}
 
-		public void getPlayerStorablesRequest(RallatraQuery dbQuery, GetPlayerStorablesResponseHandler getPlayerStorablesResponseHandler)
+		public void getPlayerStorablesRequest(NuggetaQuery dbQuery, GetPlayerStorablesResponseHandler getPlayerStorablesResponseHandler)
 		{
 			GetPlayerStorablesRequest req = new GetPlayerStorablesRequest();
 			req.setDbQuery(dbQuery);
@@ -1263,7 +1263,7 @@ namespace com.rallatra.impl.network.plug
 			// RallatraException
 			if(message is RallatraException)
 			{
-				RallatraExceptionHandler h = (RallatraExceptionHandler)handler;
+				NuggetaExceptionHandler h = (NuggetaExceptionHandler)handler;
 				h((RallatraException)message);
 				return;
 			}
@@ -1786,12 +1786,12 @@ namespace com.rallatra.impl.network.plug
 		}
 		
 		/// <summary>
-		/// Listener registration goes through rallatraDispatcher, not through callHandler.
+		/// Listener registration goes through nuggetaDispatcher, not through callHandler.
 		/// Notifications reach these handlers via the dispatcher.
 		/// </summary>
 		public void addGameStateChangeHandler(GameStateChangeHandler handler)
 		{
-			rallatraDispatcher.addGameStateChangeHandler(handler);
+			nuggetaDispatcher.addGameStateChangeHandler(handler);
 		}
 		
 		/// <summary>
@@ -1800,691 +1800,691 @@ namespace com.rallatra.impl.network.plug
 		/// </summary>
 		public void removeGameStateChangeHandler(GameStateChangeHandler handler)
 		{
-			rallatraDispatcher.addGameStateChangeHandler(handler);
+			nuggetaDispatcher.addGameStateChangeHandler(handler);
 		}
 		public void addPlayerEnterGameHandler(PlayerEnterGameHandler handler)
 		{
-			rallatraDispatcher.addPlayerEnterGameHandler(handler);
+			nuggetaDispatcher.addPlayerEnterGameHandler(handler);
 		}
 		
 		public void removePlayerEnterGameHandler(PlayerEnterGameHandler handler)
 		{
-			rallatraDispatcher.addPlayerEnterGameHandler(handler);
+			nuggetaDispatcher.addPlayerEnterGameHandler(handler);
 		}
 		public void addFriendshipNotificationHandler(FriendshipNotificationHandler handler)
 		{
-			rallatraDispatcher.addFriendshipNotificationHandler(handler);
+			nuggetaDispatcher.addFriendshipNotificationHandler(handler);
 		}
 		
 		public void removeFriendshipNotificationHandler(FriendshipNotificationHandler handler)
 		{
-			rallatraDispatcher.addFriendshipNotificationHandler(handler);
+			nuggetaDispatcher.addFriendshipNotificationHandler(handler);
 		}
 		public void addPlayerUnjoinGameHandler(PlayerUnjoinGameHandler handler)
 		{
-			rallatraDispatcher.addPlayerUnjoinGameHandler(handler);
+			nuggetaDispatcher.addPlayerUnjoinGameHandler(handler);
 		}
 		
 		public void removePlayerUnjoinGameHandler(PlayerUnjoinGameHandler handler)
 		{
-			rallatraDispatcher.addPlayerUnjoinGameHandler(handler);
+			nuggetaDispatcher.addPlayerUnjoinGameHandler(handler);
 		}
 		public void addConnectionLostHandler(ConnectionLostHandler handler)
 		{
-			rallatraDispatcher.addConnectionLostHandler(handler);
+			nuggetaDispatcher.addConnectionLostHandler(handler);
 		}
 		
 		public void removeConnectionLostHandler(ConnectionLostHandler handler)
 		{
-			rallatraDispatcher.addConnectionLostHandler(handler);
+			nuggetaDispatcher.addConnectionLostHandler(handler);
 		}
 		public void addConnectionFailHandler(ConnectionFailHandler handler)
 		{
-			rallatraDispatcher.addConnectionFailHandler(handler);
+			nuggetaDispatcher.addConnectionFailHandler(handler);
 		}
 		
 		public void removeConnectionFailHandler(ConnectionFailHandler handler)
 		{
-			rallatraDispatcher.addConnectionFailHandler(handler);
+			nuggetaDispatcher.addConnectionFailHandler(handler);
 		}
 		public void addConnectionReadyHandler(ConnectionReadyHandler handler)
 		{
-			rallatraDispatcher.addConnectionReadyHandler(handler);
+			nuggetaDispatcher.addConnectionReadyHandler(handler);
 		}
 		
 		public void removeConnectionReadyHandler(ConnectionReadyHandler handler)
 		{
-			rallatraDispatcher.addConnectionReadyHandler(handler);
+			nuggetaDispatcher.addConnectionReadyHandler(handler);
 		}
 		public void addConnectionWarningHandler(ConnectionWarningHandler handler)
 		{
-			rallatraDispatcher.addConnectionWarningHandler(handler);
+			nuggetaDispatcher.addConnectionWarningHandler(handler);
 		}
 		
 		public void removeConnectionWarningHandler(ConnectionWarningHandler handler)
 		{
-			rallatraDispatcher.addConnectionWarningHandler(handler);
+			nuggetaDispatcher.addConnectionWarningHandler(handler);
 		}
 		public void addConnectionRefusedHandler(ConnectionRefusedHandler handler)
 		{
-			rallatraDispatcher.addConnectionRefusedHandler(handler);
+			nuggetaDispatcher.addConnectionRefusedHandler(handler);
 		}
 		
 		public void removeConnectionRefusedHandler(ConnectionRefusedHandler handler)
 		{
-			rallatraDispatcher.addConnectionRefusedHandler(handler);
+			nuggetaDispatcher.addConnectionRefusedHandler(handler);
 		}
 		public void addConnectionInterruptedHandler(ConnectionInterruptedHandler handler)
 		{
-			rallatraDispatcher.addConnectionInterruptedHandler(handler);
+			nuggetaDispatcher.addConnectionInterruptedHandler(handler);
 		}
 		
 		public void removeConnectionInterruptedHandler(ConnectionInterruptedHandler handler)
 		{
-			rallatraDispatcher.addConnectionInterruptedHandler(handler);
+			nuggetaDispatcher.addConnectionInterruptedHandler(handler);
 		}
 		public void addConnectionResumedHandler(ConnectionResumedHandler handler)
 		{
-			rallatraDispatcher.addConnectionResumedHandler(handler);
+			nuggetaDispatcher.addConnectionResumedHandler(handler);
 		}
 		
 		public void removeConnectionResumedHandler(ConnectionResumedHandler handler)
 		{
-			rallatraDispatcher.addConnectionResumedHandler(handler);
+			nuggetaDispatcher.addConnectionResumedHandler(handler);
 		}
 		public void addConnectionStopHandler(ConnectionStopHandler handler)
 		{
-			rallatraDispatcher.addConnectionStopHandler(handler);
+			nuggetaDispatcher.addConnectionStopHandler(handler);
 		}
 		
 		public void removeConnectionStopHandler(ConnectionStopHandler handler)
 		{
-			rallatraDispatcher.addConnectionStopHandler(handler);
+			nuggetaDispatcher.addConnectionStopHandler(handler);
 		}
 		public void addFriendConnectedNotificationHandler(FriendConnectedNotificationHandler handler)
 		{
-			rallatraDispatcher.addFriendConnectedNotificationHandler(handler);
+			nuggetaDispatcher.addFriendConnectedNotificationHandler(handler);
 		}
 		
 		public void removeFriendConnectedNotificationHandler(FriendConnectedNotificationHandler handler)
 		{
-			rallatraDispatcher.addFriendConnectedNotificationHandler(handler);
+			nuggetaDispatcher.addFriendConnectedNotificationHandler(handler);
 		}
 		public void addFriendDisconnectedNotificationHandler(FriendDisconnectedNotificationHandler handler)
 		{
-			rallatraDispatcher.addFriendDisconnectedNotificationHandler(handler);
+			nuggetaDispatcher.addFriendDisconnectedNotificationHandler(handler);
 		}
 		
 		public void removeFriendDisconnectedNotificationHandler(FriendDisconnectedNotificationHandler handler)
 		{
-			rallatraDispatcher.addFriendDisconnectedNotificationHandler(handler);
+			nuggetaDispatcher.addFriendDisconnectedNotificationHandler(handler);
 		}
-		public void addRallatraExceptionHandler(RallatraExceptionHandler handler)
+		public void addNuggetaExceptionHandler(NuggetaExceptionHandler handler)
 		{
-			rallatraDispatcher.addRallatraExceptionHandler(handler);
+			nuggetaDispatcher.addNuggetaExceptionHandler(handler);
 		}
 		
-		public void removeRallatraExceptionHandler(RallatraExceptionHandler handler)
+		public void removeNuggetaExceptionHandler(NuggetaExceptionHandler handler)
 		{
-			rallatraDispatcher.addRallatraExceptionHandler(handler);
+			nuggetaDispatcher.addNuggetaExceptionHandler(handler);
 		}
 		public void addChallengeAcceptedHandler(ChallengeAcceptedHandler handler)
 		{
-			rallatraDispatcher.addChallengeAcceptedHandler(handler);
+			nuggetaDispatcher.addChallengeAcceptedHandler(handler);
 		}
 		
 		public void removeChallengeAcceptedHandler(ChallengeAcceptedHandler handler)
 		{
-			rallatraDispatcher.addChallengeAcceptedHandler(handler);
+			nuggetaDispatcher.addChallengeAcceptedHandler(handler);
 		}
 		public void addChallengeRefusedHandler(ChallengeRefusedHandler handler)
 		{
-			rallatraDispatcher.addChallengeRefusedHandler(handler);
+			nuggetaDispatcher.addChallengeRefusedHandler(handler);
 		}
 		
 		public void removeChallengeRefusedHandler(ChallengeRefusedHandler handler)
 		{
-			rallatraDispatcher.addChallengeRefusedHandler(handler);
+			nuggetaDispatcher.addChallengeRefusedHandler(handler);
 		}
 		public void addRawMessageHandler(RawMessageHandler handler)
 		{
-			rallatraDispatcher.addRawMessageHandler(handler);
+			nuggetaDispatcher.addRawMessageHandler(handler);
 		}
 		
 		public void removeRawMessageHandler(RawMessageHandler handler)
 		{
-			rallatraDispatcher.addRawMessageHandler(handler);
+			nuggetaDispatcher.addRawMessageHandler(handler);
 		}
 		public void addSessionExpiredHandler(SessionExpiredHandler handler)
 		{
-			rallatraDispatcher.addSessionExpiredHandler(handler);
+			nuggetaDispatcher.addSessionExpiredHandler(handler);
 		}
 		
 		public void removeSessionExpiredHandler(SessionExpiredHandler handler)
 		{
-			rallatraDispatcher.addSessionExpiredHandler(handler);
+			nuggetaDispatcher.addSessionExpiredHandler(handler);
 		}
 		public void addGameMessageErrorHandler(GameMessageErrorHandler handler)
 		{
-			rallatraDispatcher.addGameMessageErrorHandler(handler);
+			nuggetaDispatcher.addGameMessageErrorHandler(handler);
 		}
 		
 		public void removeGameMessageErrorHandler(GameMessageErrorHandler handler)
 		{
-			rallatraDispatcher.addGameMessageErrorHandler(handler);
+			nuggetaDispatcher.addGameMessageErrorHandler(handler);
 		}
 		public void addPlayerInvitationNotificationHandler(PlayerInvitationNotificationHandler handler)
 		{
-			rallatraDispatcher.addPlayerInvitationNotificationHandler(handler);
+			nuggetaDispatcher.addPlayerInvitationNotificationHandler(handler);
 		}
 		
 		public void removePlayerInvitationNotificationHandler(PlayerInvitationNotificationHandler handler)
 		{
-			rallatraDispatcher.addPlayerInvitationNotificationHandler(handler);
+			nuggetaDispatcher.addPlayerInvitationNotificationHandler(handler);
 		}
 		public void addFriendChallengeNotificationHandler(FriendChallengeNotificationHandler handler)
 		{
-			rallatraDispatcher.addFriendChallengeNotificationHandler(handler);
+			nuggetaDispatcher.addFriendChallengeNotificationHandler(handler);
 		}
 		
 		public void removeFriendChallengeNotificationHandler(FriendChallengeNotificationHandler handler)
 		{
-			rallatraDispatcher.addFriendChallengeNotificationHandler(handler);
+			nuggetaDispatcher.addFriendChallengeNotificationHandler(handler);
 		}
 		public void addMyTurnNotificationHandler(MyTurnNotificationHandler handler)
 		{
-			rallatraDispatcher.addMyTurnNotificationHandler(handler);
+			nuggetaDispatcher.addMyTurnNotificationHandler(handler);
 		}
 		
 		public void removeMyTurnNotificationHandler(MyTurnNotificationHandler handler)
 		{
-			rallatraDispatcher.addMyTurnNotificationHandler(handler);
+			nuggetaDispatcher.addMyTurnNotificationHandler(handler);
 		}
 		public void addPlayerTurnNotificationHandler(PlayerTurnNotificationHandler handler)
 		{
-			rallatraDispatcher.addPlayerTurnNotificationHandler(handler);
+			nuggetaDispatcher.addPlayerTurnNotificationHandler(handler);
 		}
 		
 		public void removePlayerTurnNotificationHandler(PlayerTurnNotificationHandler handler)
 		{
-			rallatraDispatcher.addPlayerTurnNotificationHandler(handler);
+			nuggetaDispatcher.addPlayerTurnNotificationHandler(handler);
 		}
 		public void addInvitePlayerResponseHandler(InvitePlayerResponseHandler handler)
 		{
-			rallatraDispatcher.addInvitePlayerResponseHandler(handler);
+			nuggetaDispatcher.addInvitePlayerResponseHandler(handler);
 		}
 		
 		public void removeInvitePlayerResponseHandler(InvitePlayerResponseHandler handler)
 		{
-			rallatraDispatcher.addInvitePlayerResponseHandler(handler);
+			nuggetaDispatcher.addInvitePlayerResponseHandler(handler);
 		}
 		public void addSignUpResponseHandler(SignUpResponseHandler handler)
 		{
-			rallatraDispatcher.addSignUpResponseHandler(handler);
+			nuggetaDispatcher.addSignUpResponseHandler(handler);
 		}
 		
 		public void removeSignUpResponseHandler(SignUpResponseHandler handler)
 		{
-			rallatraDispatcher.addSignUpResponseHandler(handler);
+			nuggetaDispatcher.addSignUpResponseHandler(handler);
 		}
 		public void addForgotPasswordResponseHandler(ForgotPasswordResponseHandler handler)
 		{
-			rallatraDispatcher.addForgotPasswordResponseHandler(handler);
+			nuggetaDispatcher.addForgotPasswordResponseHandler(handler);
 		}
 		
 		public void removeForgotPasswordResponseHandler(ForgotPasswordResponseHandler handler)
 		{
-			rallatraDispatcher.addForgotPasswordResponseHandler(handler);
+			nuggetaDispatcher.addForgotPasswordResponseHandler(handler);
 		}
 		public void addLoginResponseHandler(LoginResponseHandler handler)
 		{
-			rallatraDispatcher.addLoginResponseHandler(handler);
+			nuggetaDispatcher.addLoginResponseHandler(handler);
 		}
 		
 		public void removeLoginResponseHandler(LoginResponseHandler handler)
 		{
-			rallatraDispatcher.addLoginResponseHandler(handler);
+			nuggetaDispatcher.addLoginResponseHandler(handler);
 		}
 		public void addSavePlayerProfileResponseHandler(SavePlayerProfileResponseHandler handler)
 		{
-			rallatraDispatcher.addSavePlayerProfileResponseHandler(handler);
+			nuggetaDispatcher.addSavePlayerProfileResponseHandler(handler);
 		}
 		
 		public void removeSavePlayerProfileResponseHandler(SavePlayerProfileResponseHandler handler)
 		{
-			rallatraDispatcher.addSavePlayerProfileResponseHandler(handler);
+			nuggetaDispatcher.addSavePlayerProfileResponseHandler(handler);
 		}
 		public void addGetPlayerProfileResponseHandler(GetPlayerProfileResponseHandler handler)
 		{
-			rallatraDispatcher.addGetPlayerProfileResponseHandler(handler);
+			nuggetaDispatcher.addGetPlayerProfileResponseHandler(handler);
 		}
 		
 		public void removeGetPlayerProfileResponseHandler(GetPlayerProfileResponseHandler handler)
 		{
-			rallatraDispatcher.addGetPlayerProfileResponseHandler(handler);
+			nuggetaDispatcher.addGetPlayerProfileResponseHandler(handler);
 		}
 		public void addLogoutResponseHandler(LogoutResponseHandler handler)
 		{
-			rallatraDispatcher.addLogoutResponseHandler(handler);
+			nuggetaDispatcher.addLogoutResponseHandler(handler);
 		}
 		
 		public void removeLogoutResponseHandler(LogoutResponseHandler handler)
 		{
-			rallatraDispatcher.addLogoutResponseHandler(handler);
+			nuggetaDispatcher.addLogoutResponseHandler(handler);
 		}
 		public void addChallengeFriendResponseHandler(ChallengeFriendResponseHandler handler)
 		{
-			rallatraDispatcher.addChallengeFriendResponseHandler(handler);
+			nuggetaDispatcher.addChallengeFriendResponseHandler(handler);
 		}
 		
 		public void removeChallengeFriendResponseHandler(ChallengeFriendResponseHandler handler)
 		{
-			rallatraDispatcher.addChallengeFriendResponseHandler(handler);
+			nuggetaDispatcher.addChallengeFriendResponseHandler(handler);
 		}
 		public void addChallengeThirdPartyFriendResponseHandler(ChallengeThirdPartyFriendResponseHandler handler)
 		{
-			rallatraDispatcher.addChallengeThirdPartyFriendResponseHandler(handler);
+			nuggetaDispatcher.addChallengeThirdPartyFriendResponseHandler(handler);
 		}
 		
 		public void removeChallengeThirdPartyFriendResponseHandler(ChallengeThirdPartyFriendResponseHandler handler)
 		{
-			rallatraDispatcher.addChallengeThirdPartyFriendResponseHandler(handler);
+			nuggetaDispatcher.addChallengeThirdPartyFriendResponseHandler(handler);
 		}
 		public void addGetFriendsResponseHandler(GetFriendsResponseHandler handler)
 		{
-			rallatraDispatcher.addGetFriendsResponseHandler(handler);
+			nuggetaDispatcher.addGetFriendsResponseHandler(handler);
 		}
 		
 		public void removeGetFriendsResponseHandler(GetFriendsResponseHandler handler)
 		{
-			rallatraDispatcher.addGetFriendsResponseHandler(handler);
+			nuggetaDispatcher.addGetFriendsResponseHandler(handler);
 		}
 		public void addGetThirdPartyFriendsResponseHandler(GetThirdPartyFriendsResponseHandler handler)
 		{
-			rallatraDispatcher.addGetThirdPartyFriendsResponseHandler(handler);
+			nuggetaDispatcher.addGetThirdPartyFriendsResponseHandler(handler);
 		}
 		
 		public void removeGetThirdPartyFriendsResponseHandler(GetThirdPartyFriendsResponseHandler handler)
 		{
-			rallatraDispatcher.addGetThirdPartyFriendsResponseHandler(handler);
+			nuggetaDispatcher.addGetThirdPartyFriendsResponseHandler(handler);
 		}
 		public void addGetPlayerInvitationsResponseHandler(GetPlayerInvitationsResponseHandler handler)
 		{
-			rallatraDispatcher.addGetPlayerInvitationsResponseHandler(handler);
+			nuggetaDispatcher.addGetPlayerInvitationsResponseHandler(handler);
 		}
 		
 		public void removeGetPlayerInvitationsResponseHandler(GetPlayerInvitationsResponseHandler handler)
 		{
-			rallatraDispatcher.addGetPlayerInvitationsResponseHandler(handler);
+			nuggetaDispatcher.addGetPlayerInvitationsResponseHandler(handler);
 		}
 		public void addAcceptPlayerInvitationResponseHandler(AcceptPlayerInvitationResponseHandler handler)
 		{
-			rallatraDispatcher.addAcceptPlayerInvitationResponseHandler(handler);
+			nuggetaDispatcher.addAcceptPlayerInvitationResponseHandler(handler);
 		}
 		
 		public void removeAcceptPlayerInvitationResponseHandler(AcceptPlayerInvitationResponseHandler handler)
 		{
-			rallatraDispatcher.addAcceptPlayerInvitationResponseHandler(handler);
+			nuggetaDispatcher.addAcceptPlayerInvitationResponseHandler(handler);
 		}
 		public void addIgnorePlayerInvitationResponseHandler(IgnorePlayerInvitationResponseHandler handler)
 		{
-			rallatraDispatcher.addIgnorePlayerInvitationResponseHandler(handler);
+			nuggetaDispatcher.addIgnorePlayerInvitationResponseHandler(handler);
 		}
 		
 		public void removeIgnorePlayerInvitationResponseHandler(IgnorePlayerInvitationResponseHandler handler)
 		{
-			rallatraDispatcher.addIgnorePlayerInvitationResponseHandler(handler);
+			nuggetaDispatcher.addIgnorePlayerInvitationResponseHandler(handler);
 		}
 		public void addSubmitScoreResponseHandler(SubmitScoreResponseHandler handler)
 		{
-			rallatraDispatcher.addSubmitScoreResponseHandler(handler);
+			nuggetaDispatcher.addSubmitScoreResponseHandler(handler);
 		}
 		
 		public void removeSubmitScoreResponseHandler(SubmitScoreResponseHandler handler)
 		{
-			rallatraDispatcher.addSubmitScoreResponseHandler(handler);
+			nuggetaDispatcher.addSubmitScoreResponseHandler(handler);
 		}
 		public void addGetLeaderboardResponseHandler(GetLeaderboardResponseHandler handler)
 		{
-			rallatraDispatcher.addGetLeaderboardResponseHandler(handler);
+			nuggetaDispatcher.addGetLeaderboardResponseHandler(handler);
 		}
 		
 		public void removeGetLeaderboardResponseHandler(GetLeaderboardResponseHandler handler)
 		{
-			rallatraDispatcher.addGetLeaderboardResponseHandler(handler);
+			nuggetaDispatcher.addGetLeaderboardResponseHandler(handler);
 		}
 		public void addBuyItemResponseHandler(BuyItemResponseHandler handler)
 		{
-			rallatraDispatcher.addBuyItemResponseHandler(handler);
+			nuggetaDispatcher.addBuyItemResponseHandler(handler);
 		}
 		
 		public void removeBuyItemResponseHandler(BuyItemResponseHandler handler)
 		{
-			rallatraDispatcher.addBuyItemResponseHandler(handler);
+			nuggetaDispatcher.addBuyItemResponseHandler(handler);
 		}
 		public void addGetStoreResponseHandler(GetStoreResponseHandler handler)
 		{
-			rallatraDispatcher.addGetStoreResponseHandler(handler);
+			nuggetaDispatcher.addGetStoreResponseHandler(handler);
 		}
 		
 		public void removeGetStoreResponseHandler(GetStoreResponseHandler handler)
 		{
-			rallatraDispatcher.addGetStoreResponseHandler(handler);
+			nuggetaDispatcher.addGetStoreResponseHandler(handler);
 		}
 		public void addConsumeItemResponseHandler(ConsumeItemResponseHandler handler)
 		{
-			rallatraDispatcher.addConsumeItemResponseHandler(handler);
+			nuggetaDispatcher.addConsumeItemResponseHandler(handler);
 		}
 		
 		public void removeConsumeItemResponseHandler(ConsumeItemResponseHandler handler)
 		{
-			rallatraDispatcher.addConsumeItemResponseHandler(handler);
+			nuggetaDispatcher.addConsumeItemResponseHandler(handler);
 		}
 		public void addIncreasePlayerWalletResponseHandler(IncreasePlayerWalletResponseHandler handler)
 		{
-			rallatraDispatcher.addIncreasePlayerWalletResponseHandler(handler);
+			nuggetaDispatcher.addIncreasePlayerWalletResponseHandler(handler);
 		}
 		
 		public void removeIncreasePlayerWalletResponseHandler(IncreasePlayerWalletResponseHandler handler)
 		{
-			rallatraDispatcher.addIncreasePlayerWalletResponseHandler(handler);
+			nuggetaDispatcher.addIncreasePlayerWalletResponseHandler(handler);
 		}
 		public void addGetPlayerWalletResponseHandler(GetPlayerWalletResponseHandler handler)
 		{
-			rallatraDispatcher.addGetPlayerWalletResponseHandler(handler);
+			nuggetaDispatcher.addGetPlayerWalletResponseHandler(handler);
 		}
 		
 		public void removeGetPlayerWalletResponseHandler(GetPlayerWalletResponseHandler handler)
 		{
-			rallatraDispatcher.addGetPlayerWalletResponseHandler(handler);
+			nuggetaDispatcher.addGetPlayerWalletResponseHandler(handler);
 		}
 		public void addGetAchievementBoardResponseHandler(GetAchievementBoardResponseHandler handler)
 		{
-			rallatraDispatcher.addGetAchievementBoardResponseHandler(handler);
+			nuggetaDispatcher.addGetAchievementBoardResponseHandler(handler);
 		}
 		
 		public void removeGetAchievementBoardResponseHandler(GetAchievementBoardResponseHandler handler)
 		{
-			rallatraDispatcher.addGetAchievementBoardResponseHandler(handler);
+			nuggetaDispatcher.addGetAchievementBoardResponseHandler(handler);
 		}
 		public void addAchieveResponseHandler(AchieveResponseHandler handler)
 		{
-			rallatraDispatcher.addAchieveResponseHandler(handler);
+			nuggetaDispatcher.addAchieveResponseHandler(handler);
 		}
 		
 		public void removeAchieveResponseHandler(AchieveResponseHandler handler)
 		{
-			rallatraDispatcher.addAchieveResponseHandler(handler);
+			nuggetaDispatcher.addAchieveResponseHandler(handler);
 		}
 		public void addSearchImmediateGameResponseHandler(SearchImmediateGameResponseHandler handler)
 		{
-			rallatraDispatcher.addSearchImmediateGameResponseHandler(handler);
+			nuggetaDispatcher.addSearchImmediateGameResponseHandler(handler);
 		}
 		
 		public void removeSearchImmediateGameResponseHandler(SearchImmediateGameResponseHandler handler)
 		{
-			rallatraDispatcher.addSearchImmediateGameResponseHandler(handler);
+			nuggetaDispatcher.addSearchImmediateGameResponseHandler(handler);
 		}
 		public void addJoinGameResponseHandler(JoinGameResponseHandler handler)
 		{
-			rallatraDispatcher.addJoinGameResponseHandler(handler);
+			nuggetaDispatcher.addJoinGameResponseHandler(handler);
 		}
 		
 		public void removeJoinGameResponseHandler(JoinGameResponseHandler handler)
 		{
-			rallatraDispatcher.addJoinGameResponseHandler(handler);
+			nuggetaDispatcher.addJoinGameResponseHandler(handler);
 		}
 		public void addUnjoinGameResponseHandler(UnjoinGameResponseHandler handler)
 		{
-			rallatraDispatcher.addUnjoinGameResponseHandler(handler);
+			nuggetaDispatcher.addUnjoinGameResponseHandler(handler);
 		}
 		
 		public void removeUnjoinGameResponseHandler(UnjoinGameResponseHandler handler)
 		{
-			rallatraDispatcher.addUnjoinGameResponseHandler(handler);
+			nuggetaDispatcher.addUnjoinGameResponseHandler(handler);
 		}
 		public void addAcceptFriendChallengeResponseHandler(AcceptFriendChallengeResponseHandler handler)
 		{
-			rallatraDispatcher.addAcceptFriendChallengeResponseHandler(handler);
+			nuggetaDispatcher.addAcceptFriendChallengeResponseHandler(handler);
 		}
 		
 		public void removeAcceptFriendChallengeResponseHandler(AcceptFriendChallengeResponseHandler handler)
 		{
-			rallatraDispatcher.addAcceptFriendChallengeResponseHandler(handler);
+			nuggetaDispatcher.addAcceptFriendChallengeResponseHandler(handler);
 		}
 		public void addCancelFriendChallengeResponseHandler(CancelFriendChallengeResponseHandler handler)
 		{
-			rallatraDispatcher.addCancelFriendChallengeResponseHandler(handler);
+			nuggetaDispatcher.addCancelFriendChallengeResponseHandler(handler);
 		}
 		
 		public void removeCancelFriendChallengeResponseHandler(CancelFriendChallengeResponseHandler handler)
 		{
-			rallatraDispatcher.addCancelFriendChallengeResponseHandler(handler);
+			nuggetaDispatcher.addCancelFriendChallengeResponseHandler(handler);
 		}
 		public void addRefuseFriendChallengeResponseHandler(RefuseFriendChallengeResponseHandler handler)
 		{
-			rallatraDispatcher.addRefuseFriendChallengeResponseHandler(handler);
+			nuggetaDispatcher.addRefuseFriendChallengeResponseHandler(handler);
 		}
 		
 		public void removeRefuseFriendChallengeResponseHandler(RefuseFriendChallengeResponseHandler handler)
 		{
-			rallatraDispatcher.addRefuseFriendChallengeResponseHandler(handler);
+			nuggetaDispatcher.addRefuseFriendChallengeResponseHandler(handler);
 		}
 		public void addGetChallengesResponseHandler(GetChallengesResponseHandler handler)
 		{
-			rallatraDispatcher.addGetChallengesResponseHandler(handler);
+			nuggetaDispatcher.addGetChallengesResponseHandler(handler);
 		}
 		
 		public void removeGetChallengesResponseHandler(GetChallengesResponseHandler handler)
 		{
-			rallatraDispatcher.addGetChallengesResponseHandler(handler);
+			nuggetaDispatcher.addGetChallengesResponseHandler(handler);
 		}
 		public void addStartGameResponseHandler(StartGameResponseHandler handler)
 		{
-			rallatraDispatcher.addStartGameResponseHandler(handler);
+			nuggetaDispatcher.addStartGameResponseHandler(handler);
 		}
 		
 		public void removeStartGameResponseHandler(StartGameResponseHandler handler)
 		{
-			rallatraDispatcher.addStartGameResponseHandler(handler);
+			nuggetaDispatcher.addStartGameResponseHandler(handler);
 		}
 		public void addStopGameResponseHandler(StopGameResponseHandler handler)
 		{
-			rallatraDispatcher.addStopGameResponseHandler(handler);
+			nuggetaDispatcher.addStopGameResponseHandler(handler);
 		}
 		
 		public void removeStopGameResponseHandler(StopGameResponseHandler handler)
 		{
-			rallatraDispatcher.addStopGameResponseHandler(handler);
+			nuggetaDispatcher.addStopGameResponseHandler(handler);
 		}
 		public void addCreateGameResponseHandler(CreateGameResponseHandler handler)
 		{
-			rallatraDispatcher.addCreateGameResponseHandler(handler);
+			nuggetaDispatcher.addCreateGameResponseHandler(handler);
 		}
 		
 		public void removeCreateGameResponseHandler(CreateGameResponseHandler handler)
 		{
-			rallatraDispatcher.addCreateGameResponseHandler(handler);
+			nuggetaDispatcher.addCreateGameResponseHandler(handler);
 		}
 		public void addGetGamesResponseHandler(GetGamesResponseHandler handler)
 		{
-			rallatraDispatcher.addGetGamesResponseHandler(handler);
+			nuggetaDispatcher.addGetGamesResponseHandler(handler);
 		}
 		
 		public void removeGetGamesResponseHandler(GetGamesResponseHandler handler)
 		{
-			rallatraDispatcher.addGetGamesResponseHandler(handler);
+			nuggetaDispatcher.addGetGamesResponseHandler(handler);
 		}
 		public void addSaveAsGhostResponseHandler(SaveAsGhostResponseHandler handler)
 		{
-			rallatraDispatcher.addSaveAsGhostResponseHandler(handler);
+			nuggetaDispatcher.addSaveAsGhostResponseHandler(handler);
 		}
 		
 		public void removeSaveAsGhostResponseHandler(SaveAsGhostResponseHandler handler)
 		{
-			rallatraDispatcher.addSaveAsGhostResponseHandler(handler);
+			nuggetaDispatcher.addSaveAsGhostResponseHandler(handler);
 		}
 		public void addGetGhostsResponseHandler(GetGhostsResponseHandler handler)
 		{
-			rallatraDispatcher.addGetGhostsResponseHandler(handler);
+			nuggetaDispatcher.addGetGhostsResponseHandler(handler);
 		}
 		
 		public void removeGetGhostsResponseHandler(GetGhostsResponseHandler handler)
 		{
-			rallatraDispatcher.addGetGhostsResponseHandler(handler);
+			nuggetaDispatcher.addGetGhostsResponseHandler(handler);
 		}
 		public void addLoadGhostResponseHandler(LoadGhostResponseHandler handler)
 		{
-			rallatraDispatcher.addLoadGhostResponseHandler(handler);
+			nuggetaDispatcher.addLoadGhostResponseHandler(handler);
 		}
 		
 		public void removeLoadGhostResponseHandler(LoadGhostResponseHandler handler)
 		{
-			rallatraDispatcher.addLoadGhostResponseHandler(handler);
+			nuggetaDispatcher.addLoadGhostResponseHandler(handler);
 		}
 		public void addSendGameChatResponseHandler(SendGameChatResponseHandler handler)
 		{
-			rallatraDispatcher.addSendGameChatResponseHandler(handler);
+			nuggetaDispatcher.addSendGameChatResponseHandler(handler);
 		}
 		
 		public void removeSendGameChatResponseHandler(SendGameChatResponseHandler handler)
 		{
-			rallatraDispatcher.addSendGameChatResponseHandler(handler);
+			nuggetaDispatcher.addSendGameChatResponseHandler(handler);
 		}
 		public void addGetStorablesResponseHandler(GetStorablesResponseHandler handler)
 		{
-			rallatraDispatcher.addGetStorablesResponseHandler(handler);
+			nuggetaDispatcher.addGetStorablesResponseHandler(handler);
 		}
 		
 		public void removeGetStorablesResponseHandler(GetStorablesResponseHandler handler)
 		{
-			rallatraDispatcher.addGetStorablesResponseHandler(handler);
+			nuggetaDispatcher.addGetStorablesResponseHandler(handler);
 		}
 		public void addSaveStorableResponseHandler(SaveStorableResponseHandler handler)
 		{
-			rallatraDispatcher.addSaveStorableResponseHandler(handler);
+			nuggetaDispatcher.addSaveStorableResponseHandler(handler);
 		}
 		
 		public void removeSaveStorableResponseHandler(SaveStorableResponseHandler handler)
 		{
-			rallatraDispatcher.addSaveStorableResponseHandler(handler);
+			nuggetaDispatcher.addSaveStorableResponseHandler(handler);
 		}
 		public void addNextPlayerTurnResponseHandler(NextPlayerTurnResponseHandler handler)
 		{
-			rallatraDispatcher.addNextPlayerTurnResponseHandler(handler);
+			nuggetaDispatcher.addNextPlayerTurnResponseHandler(handler);
 		}
 		
 		public void removeNextPlayerTurnResponseHandler(NextPlayerTurnResponseHandler handler)
 		{
-			rallatraDispatcher.addNextPlayerTurnResponseHandler(handler);
+			nuggetaDispatcher.addNextPlayerTurnResponseHandler(handler);
 		}
 		public void addSetPlayerNameResponseHandler(SetPlayerNameResponseHandler handler)
 		{
-			rallatraDispatcher.addSetPlayerNameResponseHandler(handler);
+			nuggetaDispatcher.addSetPlayerNameResponseHandler(handler);
 		}
 		
 		public void removeSetPlayerNameResponseHandler(SetPlayerNameResponseHandler handler)
 		{
-			rallatraDispatcher.addSetPlayerNameResponseHandler(handler);
+			nuggetaDispatcher.addSetPlayerNameResponseHandler(handler);
 		}
 		public void addUpdateStorableResponseHandler(UpdateStorableResponseHandler handler)
 		{
-			rallatraDispatcher.addUpdateStorableResponseHandler(handler);
+			nuggetaDispatcher.addUpdateStorableResponseHandler(handler);
 		}
 		
 		public void removeUpdateStorableResponseHandler(UpdateStorableResponseHandler handler)
 		{
-			rallatraDispatcher.addUpdateStorableResponseHandler(handler);
+			nuggetaDispatcher.addUpdateStorableResponseHandler(handler);
 		}
 		public void addRemoveStorableResponseHandler(RemoveStorableResponseHandler handler)
 		{
-			rallatraDispatcher.addRemoveStorableResponseHandler(handler);
+			nuggetaDispatcher.addRemoveStorableResponseHandler(handler);
 		}
 		
 		public void removeRemoveStorableResponseHandler(RemoveStorableResponseHandler handler)
 		{
-			rallatraDispatcher.addRemoveStorableResponseHandler(handler);
+			nuggetaDispatcher.addRemoveStorableResponseHandler(handler);
 		}
 		public void addInviteThirdPartyFriendResponseHandler(InviteThirdPartyFriendResponseHandler handler)
 		{
-			rallatraDispatcher.addInviteThirdPartyFriendResponseHandler(handler);
+			nuggetaDispatcher.addInviteThirdPartyFriendResponseHandler(handler);
 		}
 		
 		public void removeInviteThirdPartyFriendResponseHandler(InviteThirdPartyFriendResponseHandler handler)
 		{
-			rallatraDispatcher.addInviteThirdPartyFriendResponseHandler(handler);
+			nuggetaDispatcher.addInviteThirdPartyFriendResponseHandler(handler);
 		}
 		public void addPublishThirdPartyMessageResponseHandler(PublishThirdPartyMessageResponseHandler handler)
 		{
-			rallatraDispatcher.addPublishThirdPartyMessageResponseHandler(handler);
+			nuggetaDispatcher.addPublishThirdPartyMessageResponseHandler(handler);
 		}
 		
 		public void removePublishThirdPartyMessageResponseHandler(PublishThirdPartyMessageResponseHandler handler)
 		{
-			rallatraDispatcher.addPublishThirdPartyMessageResponseHandler(handler);
+			nuggetaDispatcher.addPublishThirdPartyMessageResponseHandler(handler);
 		}
 		public void addThirdPartyLoginResponseHandler(ThirdPartyLoginResponseHandler handler)
 		{
-			rallatraDispatcher.addThirdPartyLoginResponseHandler(handler);
+			nuggetaDispatcher.addThirdPartyLoginResponseHandler(handler);
 		}
 		
 		public void removeThirdPartyLoginResponseHandler(ThirdPartyLoginResponseHandler handler)
 		{
-			rallatraDispatcher.addThirdPartyLoginResponseHandler(handler);
+			nuggetaDispatcher.addThirdPartyLoginResponseHandler(handler);
 		}
 		public void addSaveGameResponseHandler(SaveGameResponseHandler handler)
 		{
-			rallatraDispatcher.addSaveGameResponseHandler(handler);
+			nuggetaDispatcher.addSaveGameResponseHandler(handler);
 		}
 		
 		public void removeSaveGameResponseHandler(SaveGameResponseHandler handler)
 		{
-			rallatraDispatcher.addSaveGameResponseHandler(handler);
+			nuggetaDispatcher.addSaveGameResponseHandler(handler);
 		}
 		public void addLoadGameResponseHandler(LoadGameResponseHandler handler)
 		{
-			rallatraDispatcher.addLoadGameResponseHandler(handler);
+			nuggetaDispatcher.addLoadGameResponseHandler(handler);
 		}
 		
 		public void removeLoadGameResponseHandler(LoadGameResponseHandler handler)
 		{
-			rallatraDispatcher.addLoadGameResponseHandler(handler);
+			nuggetaDispatcher.addLoadGameResponseHandler(handler);
 		}
 		public void addSavePlayerStorableResponseHandler(SavePlayerStorableResponseHandler handler)
 		{
-			rallatraDispatcher.addSavePlayerStorableResponseHandler(handler);
+			nuggetaDispatcher.addSavePlayerStorableResponseHandler(handler);
 		}
 		
 		public void removeSavePlayerStorableResponseHandler(SavePlayerStorableResponseHandler handler)
 		{
-			rallatraDispatcher.addSavePlayerStorableResponseHandler(handler);
+			nuggetaDispatcher.addSavePlayerStorableResponseHandler(handler);
 		}
 		public void addUpdatePlayerStorableResponseHandler(UpdatePlayerStorableResponseHandler handler)
 		{
-			rallatraDispatcher.addUpdatePlayerStorableResponseHandler(handler);
+			nuggetaDispatcher.addUpdatePlayerStorableResponseHandler(handler);
 		}
 		
 		public void removeUpdatePlayerStorableResponseHandler(UpdatePlayerStorableResponseHandler handler)
 		{
-			rallatraDispatcher.addUpdatePlayerStorableResponseHandler(handler);
+			nuggetaDispatcher.addUpdatePlayerStorableResponseHandler(handler);
 		}
 		public void addRemovePlayerStorableResponseHandler(RemovePlayerStorableResponseHandler handler)
 		{
-			rallatraDispatcher.addRemovePlayerStorableResponseHandler(handler);
+			nuggetaDispatcher.addRemovePlayerStorableResponseHandler(handler);
 		}
 		
 		public void removeRemovePlayerStorableResponseHandler(RemovePlayerStorableResponseHandler handler)
 		{
-			rallatraDispatcher.addRemovePlayerStorableResponseHandler(handler);
+			nuggetaDispatcher.addRemovePlayerStorableResponseHandler(handler);
 		}
 		public void addGetPlayerStorablesResponseHandler(GetPlayerStorablesResponseHandler handler)
 		{
-			rallatraDispatcher.addGetPlayerStorablesResponseHandler(handler);
+			nuggetaDispatcher.addGetPlayerStorablesResponseHandler(handler);
 		}
 		
 		public void removeGetPlayerStorablesResponseHandler(GetPlayerStorablesResponseHandler handler)
 		{
-			rallatraDispatcher.addGetPlayerStorablesResponseHandler(handler);
+			nuggetaDispatcher.addGetPlayerStorablesResponseHandler(handler);
 		}	
 	}
 }

@@ -6,7 +6,6 @@ namespace selritra2013.ngdl.serializers {
 	using com.rallatra.serialization;
 	using com.rallatra.serialization.binary;
 	using com.rallatra.impl.serialization;
-	using com.rallatra.impl.serialization.binary;
 	using com.rallatra.ngdl.nobjects;
 	using com.rallatra.impl.io;
 	using com.rallatra.database;

@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using Object = System.Object;
 using com.rallatra.impl.serialization;
 using selritra2013.ngdl.nobjects;
-using com.rallatra.ngdl.serializers;
 
 namespace selritra2013.ngdl.serializers
 {

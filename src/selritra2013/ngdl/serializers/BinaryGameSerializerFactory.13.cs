@@ -260,7 +260,7 @@ public partial class BinaryGameSerializerFactory : com.rallatra.serialization.Se
 	}
 	
 	public Serializable readNuggetaException(BinaryStream buff) {
-		var obj = new nobjects.NuggetaException();
+		var obj = new nobjects.RallatraException();
 		short fields = BinaryInputStream.getShort(buff); 
 		// ReadNuggetaException
 		for (int i = 0; i < fields; i++) {

@@ -6,8 +6,6 @@ using com.rallatra.mimics.utils;
 using com.rallatra.ngdl.nobjects;
 using com.rallatra.impl.io;
 using com.rallatra.impl.serialization;
-using com.rallatra.ngdl.enums;
-using com.rallatra.database.util;
 using com.rallatra.database;
 using com.rallatra.util;
 

@@ -18,7 +18,7 @@ namespace selritra2013.ngdl.serializers {
             buff.skip(2);
             short numberOfProperties = 0;
             bool  	propertyWriten = false;
-            NuggetaException typed = (NuggetaException) serializable;
+            RallatraException typed = (RallatraException) serializable;
             if ( typed.isRequestIdSet() ) {
                 propertyWriten = BinaryOutputStream.writeStringProperty( typed.getRequestId() , 0, buff );
                 if(propertyWriten) numberOfProperties++;

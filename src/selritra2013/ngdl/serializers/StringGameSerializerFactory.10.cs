@@ -393,7 +393,7 @@ namespace selritra2013.ngdl.serializers
             if(serializableId == -3103 /* com.nuggeta.ngdl.nobjects.Achievement */)
             return readAchievement(buff);
 
-            if(serializableId == -3106 /* com.nuggeta.ngdl.nobjects.NuggetaException */)
+            if(serializableId == -3106 /* com.nuggeta.ngdl.nobjects.RallatraException */)
             return readNuggetaException(buff);
 
             if(serializableId == -3107 /* com.nuggeta.ngdl.nobjects.CoinPackage */)

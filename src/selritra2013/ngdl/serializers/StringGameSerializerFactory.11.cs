@@ -6,7 +6,7 @@ using com.rallatra.serialization.str;
 
 namespace selritra2013.ngdl.serializers
 {
-	public class StringGameSerializerFactory: SerializerFactory
+	public partial class StringGameSerializerFactory: SerializerFactory
 	{
 		
 		/// <summary>

@@ -13,7 +13,7 @@ namespace selritra2013.ngdl.serializers
 	/// count followed by that many key/value pairs, where the key picks which setter gets the value
 	/// that follows.
 	/// </summary>
-	public class StringGameSerializerFactory : SerializerFactory
+	public partial class StringGameSerializerFactory : SerializerFactory
 	{
   /// <summary>
   /// Keys are per-type field numbers and can arrive in any order. A key that is absent leaves that
@@ -83,7 +83,7 @@ namespace selritra2013.ngdl.serializers
 
   public Serializable readNuggetaException(StringStream buff)
   {
-    NuggetaException ret = new NuggetaException();
+    RallatraException ret = new RallatraException();
     short count = StringInputStream.getShort(buff);
     for (int i = 0;  i < count;  i++) {
       short key = StringInputStream.getShort(buff);

@@ -4,7 +4,6 @@ using com.rallatra.serialization;
 using com.rallatra.network;
 using com.rallatra.ngdl.nobjects;
 using com.rallatra.serialization.str;
-using com.rallatra.tools;
 
 
 public partial class StringGameSerializerFactory : SerializerFactory{

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using com.rallatra.network;
-using com.rallatra.impl.ngdl;
 using com.rallatra.impl.serialization;
-using com.rallatra.impl.serialization.str;
 using com.rallatra.serialization;
 using com.rallatra.serialization.str;
 using com.rallatra.database;

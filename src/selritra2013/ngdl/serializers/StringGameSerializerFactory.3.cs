@@ -1,20 +1,11 @@
 using System;
 using UnityEngine;
 using com.rallatra.impl.serialization;
-using com.rallatra.ngdl.smartfox.request.handshake;
-using com.rallatra.serialization.esf;
-using com.rallatra.serialization.json;
 using com.rallatra.serialization.str;
-using com.rallatra.impl.session;
 using com.rallatra.ngdl.nobjects;
-using com.rallatra.serialization.str.strings;
 using com.rallatra.network;
-using Utils = com.rallatra.utils.Utils;
-using com.rallatra.ngdl.serializers.strings;
-using com.rallatra.ngdl.enums;
 
 using com.rallatra.serialization;
-using com.rallatra.ngdl.smartfox.flagged;
 
 namespace selritra2013.ngdl.serializers
 {

@@ -1316,7 +1316,7 @@ namespace selritra2013.ngdl.serializers
 
             short propNumber = 0;
             bool propWrote = false;
-            NuggetaException serializableTyped = (NuggetaException)serializable;
+            RallatraException serializableTyped = (RallatraException)serializable;
 
             if (serializableTyped.isRequestIdSet())
             {

@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
-using NuggetaProtocolUnity.data;
 using com.rallatra.network;
 using com.rallatra.serialization.str;
-using com.rallatra.impl.identifiable;
 using com.rallatra.database;
-using com.rallatra.exceptions;
 using SerializationTypes = com.rallatra.impl.serialization.SerializationTypes;
 using com.rallatra.serialization;
 using com.rallatra.impl.io;
