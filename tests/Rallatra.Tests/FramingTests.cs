@@ -1,0 +1,47 @@
+using System.Collections.Generic;
+using com.rallatra.impl.network.plug;
+using com.rallatra.network;
+using com.rallatra.network.plug;
+using com.rallatra.ngdl.nobjects;
+using com.rallatra.serialization;
+using selritra2013.ngdl.serializers;
+using Xunit;
+
+namespace Rallatra.Tests
+{
+	public class FramingTests
+	{
+		private readonly List<Message> received = new List<Message>();
+		private int invalid;
+
+		private Network network(SerializerFactory factory)
+		{
+			var invalidListeners = new ConnectionInvalidVersionDetectedListenerCollection();
+			invalidListeners.add(() => invalid++);
+			return new Network(factory, m => received.Add(m), invalidListeners, new ConnectionLostListenerCollection());
+		}
+
+		[Fact]
+		public void aZeroLengthHeaderIsInvalidAndTheNextPacketStillDecodes()
+		{
+			Network net = network(new BinaryGameSerializerFactory());
+			LoginRequest login = new LoginRequest();
+			login.setLogin("bob");
+			net.onData(new byte[] { 0, 0, 0, 0 });
+			Assert.Equal(1, invalid);
+			net.onData(net.prepareBinPacket(login).memoryStream.ToArray());
+			Assert.Equal("bob", ((LoginRequest)Assert.Single(received)).getLogin());
+		}
+
+		[Fact]
+		public void aShortOrOverlongTextHeaderIsInvalid()
+		{
+			Network net = network(new StringGameSerializerFactory());
+			net.onStrData("00001");
+			Assert.Equal(1, invalid);
+			net.onStrData("0000000005abc");
+			Assert.Equal(2, invalid);
+			Assert.Empty(received);
+		}
+	}
+}

@@ -1,0 +1,68 @@
+using System;
+using System.Collections.Generic;
+using com.rallatra.impl.network.plug;
+using com.rallatra.network;
+using com.rallatra.network.plug;
+using com.rallatra.serialization;
+using selritra2013.ngdl.serializers;
+using Xunit;
+
+namespace Rallatra.Tests
+{
+	public class SerializationTests
+	{
+		private static Network network(SerializerFactory factory, List<Message> received, Action invalid)
+		{
+			var invalidListeners = new ConnectionInvalidVersionDetectedListenerCollection();
+			invalidListeners.add(() => invalid());
+			return new Network(factory, m => received.Add(m), invalidListeners, new ConnectionLostListenerCollection());
+		}
+
+		private static void roundTripAll(Func<Network, Message, Message> roundTrip, SerializerFactory factory)
+		{
+			var failures = new List<string>();
+			int count = 0;
+			foreach (Type type in MessageFiller.messageTypes())
+			{
+				count++;
+				try
+				{
+					var received = new List<Message>();
+					Message sent = (Message)new MessageFiller().fill(type, 0);
+					Network net = network(factory, received, () => throw new Exception("invalid packet"));
+					MessageFiller.assertSame(sent, roundTrip(net, sent), type.Name);
+				}
+				catch (Exception e)
+				{
+					failures.Add(type.Name + ": " + (e.InnerException ?? e).Message);
+				}
+			}
+			Assert.True(count > 100);
+			Assert.True(failures.Count == 0, string.Join("\n", failures));
+		}
+
+		[Fact]
+		public void everyMessageComesBackFromTheBinaryEncoding()
+		{
+			roundTripAll((net, sent) =>
+			{
+				var received = new List<Message>();
+				Network reader = network(new BinaryGameSerializerFactory(), received, () => throw new Exception("invalid packet"));
+				reader.onData(net.prepareBinPacket(sent).memoryStream.ToArray());
+				return Assert.Single(received);
+			}, new BinaryGameSerializerFactory());
+		}
+
+		[Fact]
+		public void everyMessageComesBackFromTheTextEncoding()
+		{
+			roundTripAll((net, sent) =>
+			{
+				var received = new List<Message>();
+				Network reader = network(new StringGameSerializerFactory(), received, () => throw new Exception("invalid packet"));
+				reader.onStrData(net.prepareStrPacket(sent));
+				return Assert.Single(received);
+			}, new StringGameSerializerFactory());
+		}
+	}
+}
