@@ -15,6 +15,11 @@ namespace com.rallatra.impl.network.plug
     public abstract class AbstractNuggetaPlug : ApiImpl, NuggetaPlugApi
     {
         private static int WAIT_DNS_REQUEST_TIME = 100;
+        /// <summary>
+        /// The admin link that looks up nuggeta://gameId URLs; point it at another server before
+        /// creating the plug.
+        /// </summary>
+        public static string ADMIN_URL = "203.0.113.10:3010";
 
         protected NLogger logger = NLoggerFactory.getLogger("AbstractNuggetaPlug");
         protected GameDispatcher gameDispatcher = new GameDispatcher();
@@ -47,7 +52,7 @@ namespace com.rallatra.impl.network.plug
                 string[] res = url.Split(new string[] { "://" }, StringSplitOptions.None);
                 if (res.Length == 2)
                 {
-                    this.url = "203.0.113.10:3010";
+                    this.url = ADMIN_URL;
                     this.gameId = res[1];
                 }
                 else
@@ -64,6 +69,12 @@ namespace com.rallatra.impl.network.plug
             logger = NLoggerFactory.getLogger("NuggetaPlug");
             adminConnectionManager = new ConnectionManager("DCM");
             connectionManager = new ConnectionManager("GSMC");
+            // Installed once here, so a start() after stop() does not add a second handshake.
+            if (!testing)
+            {
+                installAdminInternalListener();
+            }
+            installGSInternalListener();
         }
 
         private void onAdminMessage(Message message)
@@ -354,13 +365,10 @@ namespace com.rallatra.impl.network.plug
 
             if (testing)
             {
-                installGSInternalListener();
                 startGSConnection(url);
             }
             else
             {
-                installAdminInternalListener();
-                installGSInternalListener();
                 startAdminConnection();
             }
         }
