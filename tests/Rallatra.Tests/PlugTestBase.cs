@@ -63,6 +63,11 @@ namespace Rallatra.Tests
 			return server.answer(message);
 		}
 
+		protected void clearRecorded()
+		{
+			lock (events) events.Clear();
+		}
+
 		protected List<T> recorded<T>()
 		{
 			lock (events) return events.OfType<T>().ToList();

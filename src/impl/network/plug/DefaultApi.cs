@@ -1145,6 +1145,13 @@ namespace com.rallatra.impl.network.plug
 		/// </summary>
 		public void callHandler(Message message, object handler)
 		{
+			// The callback of requestGameMessage or requestPlayerMessage takes any reply.
+			if(handler is com.rallatra.network.plug.RequestAsyncCallback)
+			{
+				((com.rallatra.network.plug.RequestAsyncCallback)handler)(message);
+				return;
+			}
+
 			// GameStateChange
 			if(message is GameStateChange)
 			{
@@ -1795,12 +1802,12 @@ namespace com.rallatra.impl.network.plug
 		}
 		
 		/// <summary>
-		/// Forwards to the dispatcher with the given handler. Each remove method below follows the
-		/// same pattern for its own handler type.
+		/// Forwards to the dispatcher's matching remove method. Each remove method below does the
+		/// same for its own handler type.
 		/// </summary>
 		public void removeGameStateChangeHandler(GameStateChangeHandler handler)
 		{
-			nuggetaDispatcher.addGameStateChangeHandler(handler);
+			nuggetaDispatcher.removeGameStateChangeHandler(handler);
 		}
 		public void addPlayerEnterGameHandler(PlayerEnterGameHandler handler)
 		{
@@ -1809,7 +1816,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removePlayerEnterGameHandler(PlayerEnterGameHandler handler)
 		{
-			nuggetaDispatcher.addPlayerEnterGameHandler(handler);
+			nuggetaDispatcher.removePlayerEnterGameHandler(handler);
 		}
 		public void addFriendshipNotificationHandler(FriendshipNotificationHandler handler)
 		{
@@ -1818,7 +1825,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeFriendshipNotificationHandler(FriendshipNotificationHandler handler)
 		{
-			nuggetaDispatcher.addFriendshipNotificationHandler(handler);
+			nuggetaDispatcher.removeFriendshipNotificationHandler(handler);
 		}
 		public void addPlayerUnjoinGameHandler(PlayerUnjoinGameHandler handler)
 		{
@@ -1827,7 +1834,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removePlayerUnjoinGameHandler(PlayerUnjoinGameHandler handler)
 		{
-			nuggetaDispatcher.addPlayerUnjoinGameHandler(handler);
+			nuggetaDispatcher.removePlayerUnjoinGameHandler(handler);
 		}
 		public void addConnectionLostHandler(ConnectionLostHandler handler)
 		{
@@ -1836,7 +1843,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeConnectionLostHandler(ConnectionLostHandler handler)
 		{
-			nuggetaDispatcher.addConnectionLostHandler(handler);
+			nuggetaDispatcher.removeConnectionLostHandler(handler);
 		}
 		public void addConnectionFailHandler(ConnectionFailHandler handler)
 		{
@@ -1845,7 +1852,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeConnectionFailHandler(ConnectionFailHandler handler)
 		{
-			nuggetaDispatcher.addConnectionFailHandler(handler);
+			nuggetaDispatcher.removeConnectionFailHandler(handler);
 		}
 		public void addConnectionReadyHandler(ConnectionReadyHandler handler)
 		{
@@ -1854,7 +1861,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeConnectionReadyHandler(ConnectionReadyHandler handler)
 		{
-			nuggetaDispatcher.addConnectionReadyHandler(handler);
+			nuggetaDispatcher.removeConnectionReadyHandler(handler);
 		}
 		public void addConnectionWarningHandler(ConnectionWarningHandler handler)
 		{
@@ -1863,7 +1870,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeConnectionWarningHandler(ConnectionWarningHandler handler)
 		{
-			nuggetaDispatcher.addConnectionWarningHandler(handler);
+			nuggetaDispatcher.removeConnectionWarningHandler(handler);
 		}
 		public void addConnectionRefusedHandler(ConnectionRefusedHandler handler)
 		{
@@ -1872,7 +1879,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeConnectionRefusedHandler(ConnectionRefusedHandler handler)
 		{
-			nuggetaDispatcher.addConnectionRefusedHandler(handler);
+			nuggetaDispatcher.removeConnectionRefusedHandler(handler);
 		}
 		public void addConnectionInterruptedHandler(ConnectionInterruptedHandler handler)
 		{
@@ -1881,7 +1888,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeConnectionInterruptedHandler(ConnectionInterruptedHandler handler)
 		{
-			nuggetaDispatcher.addConnectionInterruptedHandler(handler);
+			nuggetaDispatcher.removeConnectionInterruptedHandler(handler);
 		}
 		public void addConnectionResumedHandler(ConnectionResumedHandler handler)
 		{
@@ -1890,7 +1897,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeConnectionResumedHandler(ConnectionResumedHandler handler)
 		{
-			nuggetaDispatcher.addConnectionResumedHandler(handler);
+			nuggetaDispatcher.removeConnectionResumedHandler(handler);
 		}
 		public void addConnectionStopHandler(ConnectionStopHandler handler)
 		{
@@ -1899,7 +1906,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeConnectionStopHandler(ConnectionStopHandler handler)
 		{
-			nuggetaDispatcher.addConnectionStopHandler(handler);
+			nuggetaDispatcher.removeConnectionStopHandler(handler);
 		}
 		public void addFriendConnectedNotificationHandler(FriendConnectedNotificationHandler handler)
 		{
@@ -1908,7 +1915,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeFriendConnectedNotificationHandler(FriendConnectedNotificationHandler handler)
 		{
-			nuggetaDispatcher.addFriendConnectedNotificationHandler(handler);
+			nuggetaDispatcher.removeFriendConnectedNotificationHandler(handler);
 		}
 		public void addFriendDisconnectedNotificationHandler(FriendDisconnectedNotificationHandler handler)
 		{
@@ -1917,7 +1924,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeFriendDisconnectedNotificationHandler(FriendDisconnectedNotificationHandler handler)
 		{
-			nuggetaDispatcher.addFriendDisconnectedNotificationHandler(handler);
+			nuggetaDispatcher.removeFriendDisconnectedNotificationHandler(handler);
 		}
 		public void addNuggetaExceptionHandler(NuggetaExceptionHandler handler)
 		{
@@ -1926,7 +1933,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeNuggetaExceptionHandler(NuggetaExceptionHandler handler)
 		{
-			nuggetaDispatcher.addNuggetaExceptionHandler(handler);
+			nuggetaDispatcher.removeNuggetaExceptionHandler(handler);
 		}
 		public void addChallengeAcceptedHandler(ChallengeAcceptedHandler handler)
 		{
@@ -1935,7 +1942,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeChallengeAcceptedHandler(ChallengeAcceptedHandler handler)
 		{
-			nuggetaDispatcher.addChallengeAcceptedHandler(handler);
+			nuggetaDispatcher.removeChallengeAcceptedHandler(handler);
 		}
 		public void addChallengeRefusedHandler(ChallengeRefusedHandler handler)
 		{
@@ -1944,7 +1951,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeChallengeRefusedHandler(ChallengeRefusedHandler handler)
 		{
-			nuggetaDispatcher.addChallengeRefusedHandler(handler);
+			nuggetaDispatcher.removeChallengeRefusedHandler(handler);
 		}
 		public void addRawMessageHandler(RawMessageHandler handler)
 		{
@@ -1953,7 +1960,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeRawMessageHandler(RawMessageHandler handler)
 		{
-			nuggetaDispatcher.addRawMessageHandler(handler);
+			nuggetaDispatcher.removeRawMessageHandler(handler);
 		}
 		public void addSessionExpiredHandler(SessionExpiredHandler handler)
 		{
@@ -1962,7 +1969,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeSessionExpiredHandler(SessionExpiredHandler handler)
 		{
-			nuggetaDispatcher.addSessionExpiredHandler(handler);
+			nuggetaDispatcher.removeSessionExpiredHandler(handler);
 		}
 		public void addGameMessageErrorHandler(GameMessageErrorHandler handler)
 		{
@@ -1971,7 +1978,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeGameMessageErrorHandler(GameMessageErrorHandler handler)
 		{
-			nuggetaDispatcher.addGameMessageErrorHandler(handler);
+			nuggetaDispatcher.removeGameMessageErrorHandler(handler);
 		}
 		public void addPlayerInvitationNotificationHandler(PlayerInvitationNotificationHandler handler)
 		{
@@ -1980,7 +1987,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removePlayerInvitationNotificationHandler(PlayerInvitationNotificationHandler handler)
 		{
-			nuggetaDispatcher.addPlayerInvitationNotificationHandler(handler);
+			nuggetaDispatcher.removePlayerInvitationNotificationHandler(handler);
 		}
 		public void addFriendChallengeNotificationHandler(FriendChallengeNotificationHandler handler)
 		{
@@ -1989,7 +1996,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeFriendChallengeNotificationHandler(FriendChallengeNotificationHandler handler)
 		{
-			nuggetaDispatcher.addFriendChallengeNotificationHandler(handler);
+			nuggetaDispatcher.removeFriendChallengeNotificationHandler(handler);
 		}
 		public void addMyTurnNotificationHandler(MyTurnNotificationHandler handler)
 		{
@@ -1998,7 +2005,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeMyTurnNotificationHandler(MyTurnNotificationHandler handler)
 		{
-			nuggetaDispatcher.addMyTurnNotificationHandler(handler);
+			nuggetaDispatcher.removeMyTurnNotificationHandler(handler);
 		}
 		public void addPlayerTurnNotificationHandler(PlayerTurnNotificationHandler handler)
 		{
@@ -2007,7 +2014,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removePlayerTurnNotificationHandler(PlayerTurnNotificationHandler handler)
 		{
-			nuggetaDispatcher.addPlayerTurnNotificationHandler(handler);
+			nuggetaDispatcher.removePlayerTurnNotificationHandler(handler);
 		}
 		public void addInvitePlayerResponseHandler(InvitePlayerResponseHandler handler)
 		{
@@ -2016,7 +2023,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeInvitePlayerResponseHandler(InvitePlayerResponseHandler handler)
 		{
-			nuggetaDispatcher.addInvitePlayerResponseHandler(handler);
+			nuggetaDispatcher.removeInvitePlayerResponseHandler(handler);
 		}
 		public void addSignUpResponseHandler(SignUpResponseHandler handler)
 		{
@@ -2025,7 +2032,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeSignUpResponseHandler(SignUpResponseHandler handler)
 		{
-			nuggetaDispatcher.addSignUpResponseHandler(handler);
+			nuggetaDispatcher.removeSignUpResponseHandler(handler);
 		}
 		public void addForgotPasswordResponseHandler(ForgotPasswordResponseHandler handler)
 		{
@@ -2034,7 +2041,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeForgotPasswordResponseHandler(ForgotPasswordResponseHandler handler)
 		{
-			nuggetaDispatcher.addForgotPasswordResponseHandler(handler);
+			nuggetaDispatcher.removeForgotPasswordResponseHandler(handler);
 		}
 		public void addLoginResponseHandler(LoginResponseHandler handler)
 		{
@@ -2043,7 +2050,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeLoginResponseHandler(LoginResponseHandler handler)
 		{
-			nuggetaDispatcher.addLoginResponseHandler(handler);
+			nuggetaDispatcher.removeLoginResponseHandler(handler);
 		}
 		public void addSavePlayerProfileResponseHandler(SavePlayerProfileResponseHandler handler)
 		{
@@ -2052,7 +2059,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeSavePlayerProfileResponseHandler(SavePlayerProfileResponseHandler handler)
 		{
-			nuggetaDispatcher.addSavePlayerProfileResponseHandler(handler);
+			nuggetaDispatcher.removeSavePlayerProfileResponseHandler(handler);
 		}
 		public void addGetPlayerProfileResponseHandler(GetPlayerProfileResponseHandler handler)
 		{
@@ -2061,7 +2068,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeGetPlayerProfileResponseHandler(GetPlayerProfileResponseHandler handler)
 		{
-			nuggetaDispatcher.addGetPlayerProfileResponseHandler(handler);
+			nuggetaDispatcher.removeGetPlayerProfileResponseHandler(handler);
 		}
 		public void addLogoutResponseHandler(LogoutResponseHandler handler)
 		{
@@ -2070,7 +2077,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeLogoutResponseHandler(LogoutResponseHandler handler)
 		{
-			nuggetaDispatcher.addLogoutResponseHandler(handler);
+			nuggetaDispatcher.removeLogoutResponseHandler(handler);
 		}
 		public void addChallengeFriendResponseHandler(ChallengeFriendResponseHandler handler)
 		{
@@ -2079,7 +2086,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeChallengeFriendResponseHandler(ChallengeFriendResponseHandler handler)
 		{
-			nuggetaDispatcher.addChallengeFriendResponseHandler(handler);
+			nuggetaDispatcher.removeChallengeFriendResponseHandler(handler);
 		}
 		public void addChallengeThirdPartyFriendResponseHandler(ChallengeThirdPartyFriendResponseHandler handler)
 		{
@@ -2088,7 +2095,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeChallengeThirdPartyFriendResponseHandler(ChallengeThirdPartyFriendResponseHandler handler)
 		{
-			nuggetaDispatcher.addChallengeThirdPartyFriendResponseHandler(handler);
+			nuggetaDispatcher.removeChallengeThirdPartyFriendResponseHandler(handler);
 		}
 		public void addGetFriendsResponseHandler(GetFriendsResponseHandler handler)
 		{
@@ -2097,7 +2104,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeGetFriendsResponseHandler(GetFriendsResponseHandler handler)
 		{
-			nuggetaDispatcher.addGetFriendsResponseHandler(handler);
+			nuggetaDispatcher.removeGetFriendsResponseHandler(handler);
 		}
 		public void addGetThirdPartyFriendsResponseHandler(GetThirdPartyFriendsResponseHandler handler)
 		{
@@ -2106,7 +2113,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeGetThirdPartyFriendsResponseHandler(GetThirdPartyFriendsResponseHandler handler)
 		{
-			nuggetaDispatcher.addGetThirdPartyFriendsResponseHandler(handler);
+			nuggetaDispatcher.removeGetThirdPartyFriendsResponseHandler(handler);
 		}
 		public void addGetPlayerInvitationsResponseHandler(GetPlayerInvitationsResponseHandler handler)
 		{
@@ -2115,7 +2122,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeGetPlayerInvitationsResponseHandler(GetPlayerInvitationsResponseHandler handler)
 		{
-			nuggetaDispatcher.addGetPlayerInvitationsResponseHandler(handler);
+			nuggetaDispatcher.removeGetPlayerInvitationsResponseHandler(handler);
 		}
 		public void addAcceptPlayerInvitationResponseHandler(AcceptPlayerInvitationResponseHandler handler)
 		{
@@ -2124,7 +2131,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeAcceptPlayerInvitationResponseHandler(AcceptPlayerInvitationResponseHandler handler)
 		{
-			nuggetaDispatcher.addAcceptPlayerInvitationResponseHandler(handler);
+			nuggetaDispatcher.removeAcceptPlayerInvitationResponseHandler(handler);
 		}
 		public void addIgnorePlayerInvitationResponseHandler(IgnorePlayerInvitationResponseHandler handler)
 		{
@@ -2133,7 +2140,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeIgnorePlayerInvitationResponseHandler(IgnorePlayerInvitationResponseHandler handler)
 		{
-			nuggetaDispatcher.addIgnorePlayerInvitationResponseHandler(handler);
+			nuggetaDispatcher.removeIgnorePlayerInvitationResponseHandler(handler);
 		}
 		public void addSubmitScoreResponseHandler(SubmitScoreResponseHandler handler)
 		{
@@ -2142,7 +2149,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeSubmitScoreResponseHandler(SubmitScoreResponseHandler handler)
 		{
-			nuggetaDispatcher.addSubmitScoreResponseHandler(handler);
+			nuggetaDispatcher.removeSubmitScoreResponseHandler(handler);
 		}
 		public void addGetLeaderboardResponseHandler(GetLeaderboardResponseHandler handler)
 		{
@@ -2151,7 +2158,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeGetLeaderboardResponseHandler(GetLeaderboardResponseHandler handler)
 		{
-			nuggetaDispatcher.addGetLeaderboardResponseHandler(handler);
+			nuggetaDispatcher.removeGetLeaderboardResponseHandler(handler);
 		}
 		public void addBuyItemResponseHandler(BuyItemResponseHandler handler)
 		{
@@ -2160,7 +2167,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeBuyItemResponseHandler(BuyItemResponseHandler handler)
 		{
-			nuggetaDispatcher.addBuyItemResponseHandler(handler);
+			nuggetaDispatcher.removeBuyItemResponseHandler(handler);
 		}
 		public void addGetStoreResponseHandler(GetStoreResponseHandler handler)
 		{
@@ -2169,7 +2176,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeGetStoreResponseHandler(GetStoreResponseHandler handler)
 		{
-			nuggetaDispatcher.addGetStoreResponseHandler(handler);
+			nuggetaDispatcher.removeGetStoreResponseHandler(handler);
 		}
 		public void addConsumeItemResponseHandler(ConsumeItemResponseHandler handler)
 		{
@@ -2178,7 +2185,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeConsumeItemResponseHandler(ConsumeItemResponseHandler handler)
 		{
-			nuggetaDispatcher.addConsumeItemResponseHandler(handler);
+			nuggetaDispatcher.removeConsumeItemResponseHandler(handler);
 		}
 		public void addIncreasePlayerWalletResponseHandler(IncreasePlayerWalletResponseHandler handler)
 		{
@@ -2187,7 +2194,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeIncreasePlayerWalletResponseHandler(IncreasePlayerWalletResponseHandler handler)
 		{
-			nuggetaDispatcher.addIncreasePlayerWalletResponseHandler(handler);
+			nuggetaDispatcher.removeIncreasePlayerWalletResponseHandler(handler);
 		}
 		public void addGetPlayerWalletResponseHandler(GetPlayerWalletResponseHandler handler)
 		{
@@ -2196,7 +2203,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeGetPlayerWalletResponseHandler(GetPlayerWalletResponseHandler handler)
 		{
-			nuggetaDispatcher.addGetPlayerWalletResponseHandler(handler);
+			nuggetaDispatcher.removeGetPlayerWalletResponseHandler(handler);
 		}
 		public void addGetAchievementBoardResponseHandler(GetAchievementBoardResponseHandler handler)
 		{
@@ -2205,7 +2212,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeGetAchievementBoardResponseHandler(GetAchievementBoardResponseHandler handler)
 		{
-			nuggetaDispatcher.addGetAchievementBoardResponseHandler(handler);
+			nuggetaDispatcher.removeGetAchievementBoardResponseHandler(handler);
 		}
 		public void addAchieveResponseHandler(AchieveResponseHandler handler)
 		{
@@ -2214,7 +2221,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeAchieveResponseHandler(AchieveResponseHandler handler)
 		{
-			nuggetaDispatcher.addAchieveResponseHandler(handler);
+			nuggetaDispatcher.removeAchieveResponseHandler(handler);
 		}
 		public void addSearchImmediateGameResponseHandler(SearchImmediateGameResponseHandler handler)
 		{
@@ -2223,7 +2230,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeSearchImmediateGameResponseHandler(SearchImmediateGameResponseHandler handler)
 		{
-			nuggetaDispatcher.addSearchImmediateGameResponseHandler(handler);
+			nuggetaDispatcher.removeSearchImmediateGameResponseHandler(handler);
 		}
 		public void addJoinGameResponseHandler(JoinGameResponseHandler handler)
 		{
@@ -2232,7 +2239,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeJoinGameResponseHandler(JoinGameResponseHandler handler)
 		{
-			nuggetaDispatcher.addJoinGameResponseHandler(handler);
+			nuggetaDispatcher.removeJoinGameResponseHandler(handler);
 		}
 		public void addUnjoinGameResponseHandler(UnjoinGameResponseHandler handler)
 		{
@@ -2241,7 +2248,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeUnjoinGameResponseHandler(UnjoinGameResponseHandler handler)
 		{
-			nuggetaDispatcher.addUnjoinGameResponseHandler(handler);
+			nuggetaDispatcher.removeUnjoinGameResponseHandler(handler);
 		}
 		public void addAcceptFriendChallengeResponseHandler(AcceptFriendChallengeResponseHandler handler)
 		{
@@ -2250,7 +2257,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeAcceptFriendChallengeResponseHandler(AcceptFriendChallengeResponseHandler handler)
 		{
-			nuggetaDispatcher.addAcceptFriendChallengeResponseHandler(handler);
+			nuggetaDispatcher.removeAcceptFriendChallengeResponseHandler(handler);
 		}
 		public void addCancelFriendChallengeResponseHandler(CancelFriendChallengeResponseHandler handler)
 		{
@@ -2259,7 +2266,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeCancelFriendChallengeResponseHandler(CancelFriendChallengeResponseHandler handler)
 		{
-			nuggetaDispatcher.addCancelFriendChallengeResponseHandler(handler);
+			nuggetaDispatcher.removeCancelFriendChallengeResponseHandler(handler);
 		}
 		public void addRefuseFriendChallengeResponseHandler(RefuseFriendChallengeResponseHandler handler)
 		{
@@ -2268,7 +2275,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeRefuseFriendChallengeResponseHandler(RefuseFriendChallengeResponseHandler handler)
 		{
-			nuggetaDispatcher.addRefuseFriendChallengeResponseHandler(handler);
+			nuggetaDispatcher.removeRefuseFriendChallengeResponseHandler(handler);
 		}
 		public void addGetChallengesResponseHandler(GetChallengesResponseHandler handler)
 		{
@@ -2277,7 +2284,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeGetChallengesResponseHandler(GetChallengesResponseHandler handler)
 		{
-			nuggetaDispatcher.addGetChallengesResponseHandler(handler);
+			nuggetaDispatcher.removeGetChallengesResponseHandler(handler);
 		}
 		public void addStartGameResponseHandler(StartGameResponseHandler handler)
 		{
@@ -2286,7 +2293,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeStartGameResponseHandler(StartGameResponseHandler handler)
 		{
-			nuggetaDispatcher.addStartGameResponseHandler(handler);
+			nuggetaDispatcher.removeStartGameResponseHandler(handler);
 		}
 		public void addStopGameResponseHandler(StopGameResponseHandler handler)
 		{
@@ -2295,7 +2302,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeStopGameResponseHandler(StopGameResponseHandler handler)
 		{
-			nuggetaDispatcher.addStopGameResponseHandler(handler);
+			nuggetaDispatcher.removeStopGameResponseHandler(handler);
 		}
 		public void addCreateGameResponseHandler(CreateGameResponseHandler handler)
 		{
@@ -2304,7 +2311,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeCreateGameResponseHandler(CreateGameResponseHandler handler)
 		{
-			nuggetaDispatcher.addCreateGameResponseHandler(handler);
+			nuggetaDispatcher.removeCreateGameResponseHandler(handler);
 		}
 		public void addGetGamesResponseHandler(GetGamesResponseHandler handler)
 		{
@@ -2313,7 +2320,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeGetGamesResponseHandler(GetGamesResponseHandler handler)
 		{
-			nuggetaDispatcher.addGetGamesResponseHandler(handler);
+			nuggetaDispatcher.removeGetGamesResponseHandler(handler);
 		}
 		public void addSaveAsGhostResponseHandler(SaveAsGhostResponseHandler handler)
 		{
@@ -2322,7 +2329,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeSaveAsGhostResponseHandler(SaveAsGhostResponseHandler handler)
 		{
-			nuggetaDispatcher.addSaveAsGhostResponseHandler(handler);
+			nuggetaDispatcher.removeSaveAsGhostResponseHandler(handler);
 		}
 		public void addGetGhostsResponseHandler(GetGhostsResponseHandler handler)
 		{
@@ -2331,7 +2338,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeGetGhostsResponseHandler(GetGhostsResponseHandler handler)
 		{
-			nuggetaDispatcher.addGetGhostsResponseHandler(handler);
+			nuggetaDispatcher.removeGetGhostsResponseHandler(handler);
 		}
 		public void addLoadGhostResponseHandler(LoadGhostResponseHandler handler)
 		{
@@ -2340,7 +2347,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeLoadGhostResponseHandler(LoadGhostResponseHandler handler)
 		{
-			nuggetaDispatcher.addLoadGhostResponseHandler(handler);
+			nuggetaDispatcher.removeLoadGhostResponseHandler(handler);
 		}
 		public void addSendGameChatResponseHandler(SendGameChatResponseHandler handler)
 		{
@@ -2349,7 +2356,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeSendGameChatResponseHandler(SendGameChatResponseHandler handler)
 		{
-			nuggetaDispatcher.addSendGameChatResponseHandler(handler);
+			nuggetaDispatcher.removeSendGameChatResponseHandler(handler);
 		}
 		public void addGetStorablesResponseHandler(GetStorablesResponseHandler handler)
 		{
@@ -2358,7 +2365,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeGetStorablesResponseHandler(GetStorablesResponseHandler handler)
 		{
-			nuggetaDispatcher.addGetStorablesResponseHandler(handler);
+			nuggetaDispatcher.removeGetStorablesResponseHandler(handler);
 		}
 		public void addSaveStorableResponseHandler(SaveStorableResponseHandler handler)
 		{
@@ -2367,7 +2374,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeSaveStorableResponseHandler(SaveStorableResponseHandler handler)
 		{
-			nuggetaDispatcher.addSaveStorableResponseHandler(handler);
+			nuggetaDispatcher.removeSaveStorableResponseHandler(handler);
 		}
 		public void addNextPlayerTurnResponseHandler(NextPlayerTurnResponseHandler handler)
 		{
@@ -2376,7 +2383,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeNextPlayerTurnResponseHandler(NextPlayerTurnResponseHandler handler)
 		{
-			nuggetaDispatcher.addNextPlayerTurnResponseHandler(handler);
+			nuggetaDispatcher.removeNextPlayerTurnResponseHandler(handler);
 		}
 		public void addSetPlayerNameResponseHandler(SetPlayerNameResponseHandler handler)
 		{
@@ -2385,7 +2392,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeSetPlayerNameResponseHandler(SetPlayerNameResponseHandler handler)
 		{
-			nuggetaDispatcher.addSetPlayerNameResponseHandler(handler);
+			nuggetaDispatcher.removeSetPlayerNameResponseHandler(handler);
 		}
 		public void addUpdateStorableResponseHandler(UpdateStorableResponseHandler handler)
 		{
@@ -2394,7 +2401,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeUpdateStorableResponseHandler(UpdateStorableResponseHandler handler)
 		{
-			nuggetaDispatcher.addUpdateStorableResponseHandler(handler);
+			nuggetaDispatcher.removeUpdateStorableResponseHandler(handler);
 		}
 		public void addRemoveStorableResponseHandler(RemoveStorableResponseHandler handler)
 		{
@@ -2403,7 +2410,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeRemoveStorableResponseHandler(RemoveStorableResponseHandler handler)
 		{
-			nuggetaDispatcher.addRemoveStorableResponseHandler(handler);
+			nuggetaDispatcher.removeRemoveStorableResponseHandler(handler);
 		}
 		public void addInviteThirdPartyFriendResponseHandler(InviteThirdPartyFriendResponseHandler handler)
 		{
@@ -2412,7 +2419,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeInviteThirdPartyFriendResponseHandler(InviteThirdPartyFriendResponseHandler handler)
 		{
-			nuggetaDispatcher.addInviteThirdPartyFriendResponseHandler(handler);
+			nuggetaDispatcher.removeInviteThirdPartyFriendResponseHandler(handler);
 		}
 		public void addPublishThirdPartyMessageResponseHandler(PublishThirdPartyMessageResponseHandler handler)
 		{
@@ -2421,7 +2428,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removePublishThirdPartyMessageResponseHandler(PublishThirdPartyMessageResponseHandler handler)
 		{
-			nuggetaDispatcher.addPublishThirdPartyMessageResponseHandler(handler);
+			nuggetaDispatcher.removePublishThirdPartyMessageResponseHandler(handler);
 		}
 		public void addThirdPartyLoginResponseHandler(ThirdPartyLoginResponseHandler handler)
 		{
@@ -2430,7 +2437,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeThirdPartyLoginResponseHandler(ThirdPartyLoginResponseHandler handler)
 		{
-			nuggetaDispatcher.addThirdPartyLoginResponseHandler(handler);
+			nuggetaDispatcher.removeThirdPartyLoginResponseHandler(handler);
 		}
 		public void addSaveGameResponseHandler(SaveGameResponseHandler handler)
 		{
@@ -2439,7 +2446,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeSaveGameResponseHandler(SaveGameResponseHandler handler)
 		{
-			nuggetaDispatcher.addSaveGameResponseHandler(handler);
+			nuggetaDispatcher.removeSaveGameResponseHandler(handler);
 		}
 		public void addLoadGameResponseHandler(LoadGameResponseHandler handler)
 		{
@@ -2448,7 +2455,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeLoadGameResponseHandler(LoadGameResponseHandler handler)
 		{
-			nuggetaDispatcher.addLoadGameResponseHandler(handler);
+			nuggetaDispatcher.removeLoadGameResponseHandler(handler);
 		}
 		public void addSavePlayerStorableResponseHandler(SavePlayerStorableResponseHandler handler)
 		{
@@ -2457,7 +2464,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeSavePlayerStorableResponseHandler(SavePlayerStorableResponseHandler handler)
 		{
-			nuggetaDispatcher.addSavePlayerStorableResponseHandler(handler);
+			nuggetaDispatcher.removeSavePlayerStorableResponseHandler(handler);
 		}
 		public void addUpdatePlayerStorableResponseHandler(UpdatePlayerStorableResponseHandler handler)
 		{
@@ -2466,7 +2473,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeUpdatePlayerStorableResponseHandler(UpdatePlayerStorableResponseHandler handler)
 		{
-			nuggetaDispatcher.addUpdatePlayerStorableResponseHandler(handler);
+			nuggetaDispatcher.removeUpdatePlayerStorableResponseHandler(handler);
 		}
 		public void addRemovePlayerStorableResponseHandler(RemovePlayerStorableResponseHandler handler)
 		{
@@ -2475,7 +2482,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeRemovePlayerStorableResponseHandler(RemovePlayerStorableResponseHandler handler)
 		{
-			nuggetaDispatcher.addRemovePlayerStorableResponseHandler(handler);
+			nuggetaDispatcher.removeRemovePlayerStorableResponseHandler(handler);
 		}
 		public void addGetPlayerStorablesResponseHandler(GetPlayerStorablesResponseHandler handler)
 		{
@@ -2484,7 +2491,7 @@ namespace com.rallatra.impl.network.plug
 		
 		public void removeGetPlayerStorablesResponseHandler(GetPlayerStorablesResponseHandler handler)
 		{
-			nuggetaDispatcher.addGetPlayerStorablesResponseHandler(handler);
+			nuggetaDispatcher.removeGetPlayerStorablesResponseHandler(handler);
 		}	
 	}
 }
