@@ -1,7 +1,7 @@
 // Plain stand-in for the game server, which can't be had here. It is not the real server: it
 // frames packets with the library's own Network and BinaryGameSerializerFactory, answers each
 // request with the response its name leads to (status fields at their first value), relays game
-// traffic to every client, and serves the lookup and handshake the client starts with.
+// and player messages to every client, and serves the lookup and handshake the client starts with.
 using System;
 using System.Collections.Generic;
 using System.Net;
@@ -93,9 +93,9 @@ namespace com.rallatra.stubs
 			Console.WriteLine("received " + message);
 			Func<Message, Message> answer;
 			lock (answers) answers.TryGetValue(message.GetType(), out answer);
-			if (answer == null && message is GameMessageWrapper)
+			if (answer == null && (message is GameMessageWrapper || message is PlayerMessage))
 			{
-				sendToAll(((GameMessageWrapper)message).getMessage());
+				sendToAll(message is PlayerMessage ? ((PlayerMessage)message).getMessage() : ((GameMessageWrapper)message).getMessage());
 				return;
 			}
 			Message response = answer != null ? answer(message) : this.answer(message);

@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
@@ -56,7 +55,7 @@ namespace Rallatra.Tests
 			Assert.Equal("game42", recorded<DnsRequest>().Single().getGameId());
 		}
 
-		private void lookupAnswers(DnsStatus status, bool refused, bool warning)
+		private void lookupAnswers(DnsStatus status, bool refused, bool warning, bool customAlert = true)
 		{
 			AbstractNuggetaPlug.ADMIN_URL = address(server);
 			server.setAnswer(typeof(DnsRequest), m =>
@@ -64,9 +63,9 @@ namespace Rallatra.Tests
 				DnsResponse response = (DnsResponse)server.answer(m);
 				response.setDnsStatus(status);
 				response.setConnectionRefused(refused);
-				response.setCustomRefuseAlert(refused);
+				response.setCustomRefuseAlert(refused && customAlert);
 				response.setConnectionWarning(warning);
-				response.setCustomWarningAlert(warning);
+				response.setCustomWarningAlert(warning && customAlert);
 				return response;
 			});
 			readyPlug("nuggeta://game42");
@@ -99,6 +98,14 @@ namespace Rallatra.Tests
 			readyPlug("127.0.0.1:" + port);
 			waitFor<ConnectionFail>(3);
 			Assert.Single(recorded<ConnectionReady>());
+		}
+
+		[Fact]
+		public void aWarningWithoutCustomAlertToastsTheDefaultOneAndConnects()
+		{
+			consoleDuring(() => lookupAnswers(DnsStatus.SUCCESS, false, true, false), "A new version is available");
+			waitFor<ConnectionReady>();
+			Assert.Empty(recorded<ConnectionWarning>());
 		}
 
 		[Fact]
@@ -185,20 +192,9 @@ namespace Rallatra.Tests
 		[Fact]
 		public void theSelfTestSignsUpAndLogsIn()
 		{
-			TextWriter console = Console.Out;
-			StringWriter output = new StringWriter();
-			Console.SetOut(TextWriter.Synchronized(output));
-			try
-			{
-				new ApiTester(newPlug(address(server))).start();
-				waitUntil(() => output.ToString().Contains("Test suite succeed"));
-			}
-			finally
-			{
-				Console.SetOut(console);
-			}
-			Assert.Contains("signUpTest ... OK", output.ToString());
-			Assert.Contains("loginTest ... OK", output.ToString());
+			string output = consoleDuring(() => new ApiTester(newPlug(address(server))).start(), "Test suite succeed");
+			Assert.Contains("signUpTest ... OK", output);
+			Assert.Contains("loginTest ... OK", output);
 		}
 	}
 }

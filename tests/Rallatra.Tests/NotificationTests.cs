@@ -131,6 +131,37 @@ namespace Rallatra.Tests
 		}
 
 		[Fact]
+		public void playerMessagesGoWrappedForTheirPlayerAndRepliesReachTheirCallback()
+		{
+			server.setAnswer(typeof(PlayerMessage), m =>
+			{
+				record(m);
+				server.sendToAll(((PlayerMessage)m).getMessage());
+				return null;
+			});
+			Animal rex = new Animal();
+			rex.setName("Rex");
+			plug.sendPlayerMessage(rex, "p2");
+			PlayerMessage wrapped = waitFor<PlayerMessage>();
+			Assert.Equal("p2", wrapped.getPlayerId());
+			Assert.Equal("Rex", ((Animal)wrapped.getMessage()).getName());
+
+			Animal question = new Animal();
+			plug.requestPlayerMessage(question, "p2", record);
+			Assert.Equal(question.getRequestId(), waitFor<Animal>().getRequestId());
+			Assert.NotNull(question.getRequestId());
+		}
+
+		[Fact]
+		public void aPurchasePageFromTheServerIsOpened()
+		{
+			BuyProductUrl buy = new BuyProductUrl();
+			buy.setUrl("http://127.0.0.1/buy");
+			server.sendToAll(buy);
+			waitUntil(() => UnityEngine.Application.lastOpenedURL == "http://127.0.0.1/buy");
+		}
+
+		[Fact]
 		public void pumpOpensUrlsInsteadOfReturningThemAndEmptiesTheQueue()
 		{
 			OpenUrl openUrl = new OpenUrl();

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Threading;
 using com.rallatra;
@@ -83,6 +84,24 @@ namespace Rallatra.Tests
 		{
 			waitUntil(() => recorded<T>().Count >= count);
 			return recorded<T>()[count - 1];
+		}
+
+		/// <summary>What the library logs to the console while action runs and until it has logged expected.</summary>
+		protected static string consoleDuring(Action action, string expected)
+		{
+			TextWriter console = Console.Out;
+			StringWriter output = new StringWriter();
+			Console.SetOut(TextWriter.Synchronized(output));
+			try
+			{
+				action();
+				waitUntil(() => output.ToString().Contains(expected));
+			}
+			finally
+			{
+				Console.SetOut(console);
+			}
+			return output.ToString();
 		}
 
 		protected static void waitUntil(Func<bool> condition)

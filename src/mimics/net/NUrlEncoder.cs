@@ -3,7 +3,7 @@ namespace com.rallatra.mimics.net
 
 	
 /// <summary>
-/// URL encoding helper in which both methods always return null, whatever the input.
+/// URL encoding and decoding in a named character encoding.
 /// </summary>
 public class NUrlEncoder
 {
@@ -13,13 +13,12 @@ public class NUrlEncoder
 
     public static string encode(string url, string enc)
     {
-	// Callers receive null here, never an encoded string.
-	return null;
+	return System.Web.HttpUtility.UrlEncode(url, System.Text.Encoding.GetEncoding(enc));
     }
 
     public static string decode(string url, string enc)
     {
-	return null;
+	return System.Web.HttpUtility.UrlDecode(url, System.Text.Encoding.GetEncoding(enc));
     }
 }
 }

@@ -13,10 +13,10 @@ namespace com.rallatra.mimics.notification
 		}
 		
 		/// <summary>
-		/// Takes the notice text but does nothing with it, so calls have no visible effect.
+		/// Shows the notice text to the player through the engine's log.
 		/// </summary>
 		public static void toast(string text){
-			
+			Debug.Log(text);
 		}
 	}
 }

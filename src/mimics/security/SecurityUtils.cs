@@ -9,10 +9,10 @@ namespace com.rallatra.mimics.security
     	}
     	
     	/// <summary>
-    	/// Always returns null for any input.
+    	/// The SHA-1 of the text's UTF-8 bytes, in lowercase hex.
     	/// </summary>
     	public static String SHA1(String text) {
-    		return null;
+    		return Convert.ToHexString(System.Security.Cryptography.SHA1.HashData(System.Text.Encoding.UTF8.GetBytes(text))).ToLowerInvariant();
     	}
     }
 }

@@ -3,6 +3,7 @@ namespace com.rallatra.impl.network.plug
     using System;
     using System.Collections.Generic;
     using com.rallatra.mimics.log;
+    using com.rallatra.mimics.net;
     using com.rallatra.mimics.notification;
     using com.rallatra.mimics.platform;
     using com.rallatra.mimics.database;
@@ -599,10 +600,20 @@ namespace com.rallatra.impl.network.plug
 
         public override void sendPlayerMessage(Message message, string gameId)
         {
+            // The second argument names the player the wrapped message is addressed to.
+            PlayerMessage playerMessage = new PlayerMessage();
+            playerMessage.setPlayerId(gameId);
+            playerMessage.setMessage(message);
+            connectionManager.sendMessage(playerMessage);
         }
 
         public override void requestPlayerMessage(Message message, string gameId, RequestAsyncCallback requestCallback)
         {
+            string requestId;
+            requestId = "" + (requestCounter++);
+            message.setRequestId(requestId);
+            callbacks[requestId] = requestCallback;
+            sendPlayerMessage(message, gameId);
         }
 
         public virtual List<Message> pump()
@@ -638,6 +649,7 @@ namespace com.rallatra.impl.network.plug
 
         public void buyProduct(BuyProductUrl buyProductUrl)
         {
+            Net.openURL(buyProductUrl.getUrl());
         }
     }
 }

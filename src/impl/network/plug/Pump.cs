@@ -60,7 +60,14 @@ namespace com.rallatra.impl.network.plug {
       }
 
     }
+    /// <summary>
+    /// Drops the messages, and their times, that arrived more than timeOut ms before tick.
+    /// </summary>
     private void checkCache(long tick) {
+      while (this.times.Count > 0 && tick - this.times[0] > this.timeOut) {
+        this.times.RemoveAt(0);
+        this.activePumpableMessages.RemoveAt(0);
+      }
     }
   }
 }
