@@ -16,10 +16,10 @@ using selritra2013.ngdl.serializers;
 
 namespace com.rallatra.stubs
 {
-	public class GameServer
+	public partial class GameServer
 	{
 		private readonly TcpListener listener;
-		private readonly List<Client> clients = new List<Client>();
+		private readonly List<Peer> clients = new List<Peer>();
 		private readonly Dictionary<Type, Func<Message, Message>> answers = new Dictionary<Type, Func<Message, Message>>();
 		private int sessionCounter;
 
@@ -37,11 +37,13 @@ namespace com.rallatra.stubs
 		{
 			listener.Start();
 			new Thread(accept) { IsBackground = true }.Start();
+			startText(getPort() + 1);
 		}
 
 		public void stop()
 		{
 			listener.Stop();
+			stopText();
 			dropConnections();
 		}
 
@@ -54,20 +56,37 @@ namespace com.rallatra.stubs
 		/// <summary>For tests: sends a message to every connected client.</summary>
 		public void sendToAll(Message message)
 		{
-			foreach (Client client in clientList())
+			foreach (Peer client in clientList())
 				client.send(message);
 		}
 
 		/// <summary>For tests: closes every client connection.</summary>
 		public void dropConnections()
 		{
-			foreach (Client client in clientList())
+			foreach (Peer client in clientList())
 				client.close();
 		}
 
-		private List<Client> clientList()
+		private List<Peer> clientList()
 		{
-			lock (clients) return new List<Client>(clients);
+			lock (clients) return new List<Peer>(clients);
+		}
+
+		private void addClient(Peer client)
+		{
+			lock (clients) clients.Add(client);
+		}
+
+		private void removeClient(Peer client)
+		{
+			lock (clients) clients.Remove(client);
+		}
+
+		/// <summary>One connected client, whatever its link.</summary>
+		private interface Peer
+		{
+			void send(Message message);
+			void close();
 		}
 
 		private void accept()
@@ -77,7 +96,7 @@ namespace com.rallatra.stubs
 				while (true)
 				{
 					Client client = new Client(this, listener.AcceptTcpClient());
-					lock (clients) clients.Add(client);
+					addClient(client);
 					new Thread(client.read) { IsBackground = true }.Start();
 				}
 			}
@@ -161,7 +180,7 @@ namespace com.rallatra.stubs
 			return null;
 		}
 
-		private class Client
+		private class Client : Peer
 		{
 			private readonly GameServer server;
 			private readonly TcpClient tcp;
@@ -213,7 +232,7 @@ namespace com.rallatra.stubs
 
 			public void close()
 			{
-				lock (server.clients) server.clients.Remove(this);
+				server.removeClient(this);
 				try
 				{
 					tcp.Client.Shutdown(SocketShutdown.Both);

@@ -1,6 +1,9 @@
 using System;
 using System.Net;
 using System.Net.Sockets;
+using System.Net.WebSockets;
+using System.Text;
+using System.Threading;
 using com.rallatra.mimics.log;
 using com.rallatra.mimics.net;
 using com.rallatra.mimics.serialization.binary;
@@ -9,11 +12,13 @@ namespace com.rallatra.mimics.net
 {
     /// <summary>
     /// TCP socket over SocketAsyncEventArgs. One args object is reused, first for the connect and
-    /// then for every receive.
+    /// then for every receive. Given a url, it is a websocket carrying text frames instead.
     /// </summary>
     public class NSocketImpl : NSocket
     {
       Socket sock;
+      ClientWebSocket webSocket;
+      bool closing;
       NetConnectionOpenedHandler connectionOpenedHandler;
       NetConnectionLostHandler connectionLostHandler;
       NetConnectionFailHandler connectionFailHandler;
@@ -33,6 +38,11 @@ namespace com.rallatra.mimics.net
         this.connectionFailHandler = connectionFailHandler;
         this.connectionLostHandler = connectionLostHandler;
         this.connectionReceivedHandler = connectionReceivedHandler;
+        if (url != null)
+        {
+          openWebSocket(url);
+          return;
+        }
         IPAddress adress = null;
         SocketAsyncEventArgs e =  new SocketAsyncEventArgs();
         try
@@ -54,6 +64,54 @@ namespace com.rallatra.mimics.net
         {
           logger.error("openConnection failed "+ex.ToString());
           connectionFailHandler();
+        }
+      }
+
+      /// <summary>
+      /// Connects to the websocket url, then hands each received text frame to
+      /// connectionReceivedHandler as one string until the link closes.
+      /// </summary>
+      async void openWebSocket(string url)
+      {
+        webSocket = new ClientWebSocket();
+        try
+        {
+          await webSocket.ConnectAsync(new Uri(url), CancellationToken.None);
+        }
+        catch (Exception ex)
+        {
+          logger.error("openConnection failed "+ex.ToString());
+          connectionFailHandler();
+          return;
+        }
+        connectionOpenedHandler();
+        try
+        {
+          var buffer = new byte[2048];
+          var frame = new System.IO.MemoryStream();
+          while (true)
+          {
+            WebSocketReceiveResult result = await webSocket.ReceiveAsync(new ArraySegment<byte>(buffer), CancellationToken.None);
+            if (result.MessageType == WebSocketMessageType.Close)
+            {
+              break;
+            }
+            frame.Write(buffer, 0, result.Count);
+            if (result.EndOfMessage)
+            {
+              connectionReceivedHandler(Encoding.UTF8.GetString(frame.ToArray()));
+              frame.SetLength(0);
+            }
+          }
+        }
+        catch (Exception ex)
+        {
+          logger.error("websocket receive error "+ex.Message);
+        }
+        // As with the TCP socket, a close of our own is not reported as a loss.
+        if (!closing)
+        {
+          connectionLostHandler();
         }
       }
 
@@ -124,6 +182,11 @@ namespace com.rallatra.mimics.net
       }
 
       public void close(){
+        closing = true;
+        if (webSocket != null)
+        {
+          webSocket.Abort();
+        }
         if (sock != null)
         {
           // Shutdown is called only on a connected socket, since it throws otherwise.
@@ -162,7 +225,25 @@ namespace com.rallatra.mimics.net
         connectionDrainHandler();
       }
 
+      /// <summary>
+      /// Sends one text frame and waits for it to go out. On failure the lost-connection handler
+      /// runs, as for sendBytes.
+      /// </summary>
       public void sendString(string strData, NetConnectionSendSuccessHandler asyncSendSuccessResult, NetConnectionSendFailHandler asyncSendFailResult){
+        try
+        {
+          lock (webSocket)
+          {
+            webSocket.SendAsync(new ArraySegment<byte>(Encoding.UTF8.GetBytes(strData)), WebSocketMessageType.Text, true, CancellationToken.None).Wait();
+          }
+          if (asyncSendSuccessResult != null){
+            asyncSendSuccessResult();
+          }
+        }
+        catch (Exception)
+        {
+          this.connectionLostHandler();
+        }
       }
 
     }
