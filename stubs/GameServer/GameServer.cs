@@ -18,13 +18,15 @@ namespace com.rallatra.stubs
 {
 	public partial class GameServer
 	{
-		private readonly TcpListener listener;
+		private readonly int requestedPort;
+		private TcpListener listener;
 		private readonly List<Peer> clients = new List<Peer>();
 		private readonly Dictionary<Type, Func<Message, Message>> answers = new Dictionary<Type, Func<Message, Message>>();
 		private int sessionCounter;
 
 		public GameServer(int port)
 		{
+			requestedPort = port;
 			listener = new TcpListener(IPAddress.Loopback, port);
 		}
 
@@ -36,8 +38,14 @@ namespace com.rallatra.stubs
 		public void start()
 		{
 			listener.Start();
+			// Given port 0, a port whose port + 1 is taken is traded for another one.
+			while (!startText(getPort() + 1) && requestedPort == 0)
+			{
+				listener.Stop();
+				listener = new TcpListener(IPAddress.Loopback, 0);
+				listener.Start();
+			}
 			new Thread(accept) { IsBackground = true }.Start();
-			startText(getPort() + 1);
 		}
 
 		public void stop()
@@ -112,11 +120,6 @@ namespace com.rallatra.stubs
 			Console.WriteLine("received " + message);
 			Func<Message, Message> answer;
 			lock (answers) answers.TryGetValue(message.GetType(), out answer);
-			if (answer == null && (message is GameMessageWrapper || message is PlayerMessage))
-			{
-				sendToAll(message is PlayerMessage ? ((PlayerMessage)message).getMessage() : ((GameMessageWrapper)message).getMessage());
-				return;
-			}
 			Message response = answer != null ? answer(message) : this.answer(message);
 			if (response != null)
 				reply(response);
@@ -125,6 +128,12 @@ namespace com.rallatra.stubs
 		/// <summary>The stand-in's own answer to a message, or null when it answers nothing.</summary>
 		public Message answer(Message message)
 		{
+			if (message is GameMessageWrapper || message is PlayerMessage)
+			{
+				// Game traffic is relayed to the game's players rather than answered.
+				sendToAll(message is PlayerMessage ? ((PlayerMessage)message).getMessage() : ((GameMessageWrapper)message).getMessage());
+				return null;
+			}
 			if (message is Handshake)
 			{
 				Handshake handshake = (Handshake)message;

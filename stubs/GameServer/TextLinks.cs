@@ -21,7 +21,7 @@ namespace com.rallatra.stubs
 		private HttpListener httpListener;
 		private readonly Dictionary<string, HttpSession> sessions = new Dictionary<string, HttpSession>();
 
-		private void startText(int port)
+		private bool startText(int port)
 		{
 			httpListener = new HttpListener();
 			httpListener.Prefixes.Add("http://127.0.0.1:" + port + "/");
@@ -32,9 +32,10 @@ namespace com.rallatra.stubs
 			catch (HttpListenerException e)
 			{
 				Console.WriteLine("no text links on port " + port + ": " + e.Message);
-				return;
+				return false;
 			}
 			new Thread(acceptText) { IsBackground = true }.Start();
+			return true;
 		}
 
 		private void stopText()

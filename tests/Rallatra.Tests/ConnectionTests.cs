@@ -1,7 +1,5 @@
 using System;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Threading;
 using com.rallatra;
 using com.rallatra.impl.network.plug;
@@ -35,7 +33,7 @@ namespace Rallatra.Tests
 			RallatraPlug plug = readyPlug(address(server));
 			waitFor<ConnectionReady>();
 			Assert.Null(NStorage.getItem("connectionId"));
-			Assert.Contains(plug.pump(), m => m is ConnectionReady);
+			Assert.IsType<ConnectionReady>(Assert.Single(pumpUntil(plug, 1)));
 			string dataPlayerId = NStorage.getItem("connectionId");
 			Assert.StartsWith("player-", dataPlayerId);
 			Assert.Null(recorded<Handshake>()[0].getDataPlayerId());
@@ -91,11 +89,7 @@ namespace Rallatra.Tests
 			readyPlug(address(server));
 			waitFor<ConnectionFail>(2);
 
-			TcpListener closed = new TcpListener(IPAddress.Loopback, 0);
-			closed.Start();
-			int port = ((IPEndPoint)closed.LocalEndpoint).Port;
-			closed.Stop();
-			readyPlug("127.0.0.1:" + port);
+			readyPlug("127.0.0.1:" + closedPort());
 			waitFor<ConnectionFail>(3);
 			Assert.Single(recorded<ConnectionReady>());
 		}

@@ -20,10 +20,8 @@ namespace Rallatra.Tests
 		public NotificationTests()
 		{
 			plug = newPlug(address(server));
-			plug.addConnectionReadyHandler(record);
 			plug.start();
-			waitFor<ConnectionReady>();
-			plug.pump();
+			pumpUntil(plug, 1);
 		}
 
 		private void call(string who, Message message)
@@ -75,7 +73,7 @@ namespace Rallatra.Tests
 				server.sendToAll(notification);
 			waitUntil(() => called().Count == 10);
 			Assert.Equal(notifications().SelectMany(n => new[] { "listener " + n.GetType().Name, "handler " + n.GetType().Name }), called());
-			Assert.Equal(notifications().Select(n => n.GetType()), plug.pump().Select(m => m.GetType()));
+			Assert.Equal(notifications().Select(n => n.GetType()), pumpUntil(plug, 5).Select(m => m.GetType()));
 		}
 
 		[Fact]
@@ -105,12 +103,7 @@ namespace Rallatra.Tests
 		[Fact]
 		public void gameMessagesGoWrappedForTheirGameAndComeBackToGameHandlers()
 		{
-			server.setAnswer(typeof(GameMessageWrapper), m =>
-			{
-				record(m);
-				server.sendToAll(((GameMessageWrapper)m).getMessage());
-				return null;
-			});
+			server.setAnswer(typeof(GameMessageWrapper), recordAndAnswer);
 			plug.addAnimalHandler(m => call("animal handler", m));
 			plug.addGameMessageListener(new GameListener { heard = m => call("game listener", m) });
 			Animal rex = new Animal();
@@ -121,7 +114,7 @@ namespace Rallatra.Tests
 			Assert.Equal("g1", wrapper.getGameId());
 			Assert.Equal("Rex", ((Animal)wrapper.getMessage()).getName());
 			Assert.Equal(new[] { "game listener Animal", "animal handler Animal" }, called());
-			Assert.Equal("Rex", ((Animal)Assert.Single(plug.pump())).getName());
+			Assert.Equal("Rex", ((Animal)Assert.Single(pumpUntil(plug, 1))).getName());
 
 			Animal question = new Animal();
 			plug.requestGameMessage(question, "g1", record);
@@ -133,12 +126,7 @@ namespace Rallatra.Tests
 		[Fact]
 		public void playerMessagesGoWrappedForTheirPlayerAndRepliesReachTheirCallback()
 		{
-			server.setAnswer(typeof(PlayerMessage), m =>
-			{
-				record(m);
-				server.sendToAll(((PlayerMessage)m).getMessage());
-				return null;
-			});
+			server.setAnswer(typeof(PlayerMessage), recordAndAnswer);
 			Animal rex = new Animal();
 			rex.setName("Rex");
 			plug.sendPlayerMessage(rex, "p2");
@@ -168,10 +156,8 @@ namespace Rallatra.Tests
 			openUrl.setUrl("http://127.0.0.1/offer");
 			server.sendToAll(new FriendConnectedNotification());
 			server.sendToAll(openUrl);
-			plug.addFriendDisconnectedNotificationHandler(record);
 			server.sendToAll(new FriendDisconnectedNotification());
-			waitFor<FriendDisconnectedNotification>();
-			Assert.Equal(new[] { typeof(FriendConnectedNotification), typeof(FriendDisconnectedNotification) }, plug.pump().Select(m => m.GetType()));
+			Assert.Equal(new[] { typeof(FriendConnectedNotification), typeof(FriendDisconnectedNotification) }, pumpUntil(plug, 2).Select(m => m.GetType()));
 			Assert.Equal("http://127.0.0.1/offer", UnityEngine.Application.lastOpenedURL);
 			Assert.Empty(plug.pump());
 		}

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Threading;
 using com.rallatra;
 using com.rallatra.mimics.database;
@@ -43,6 +45,16 @@ namespace Rallatra.Tests
 			other.start();
 			servers.Add(other);
 			return other;
+		}
+
+		/// <summary>A loopback port that nothing listens on.</summary>
+		protected static int closedPort()
+		{
+			TcpListener closed = new TcpListener(IPAddress.Loopback, 0);
+			closed.Start();
+			int port = ((IPEndPoint)closed.LocalEndpoint).Port;
+			closed.Stop();
+			return port;
 		}
 
 		protected RallatraPlug newPlug(string url)
@@ -102,6 +114,20 @@ namespace Rallatra.Tests
 				Console.SetOut(console);
 			}
 			return output.ToString();
+		}
+
+		/// <summary>
+		/// Pumps until count messages came out: handlers hear a message just before it is queued.
+		/// </summary>
+		protected static List<Message> pumpUntil(RallatraPlug plug, int count)
+		{
+			List<Message> pumped = new List<Message>();
+			waitUntil(() =>
+			{
+				pumped.AddRange(plug.pump());
+				return pumped.Count >= count;
+			});
+			return pumped;
 		}
 
 		protected static void waitUntil(Func<bool> condition)

@@ -1,5 +1,3 @@
-using System.Net;
-using System.Net.Sockets;
 using com.rallatra;
 using com.rallatra.impl.network.plug;
 using com.rallatra.network;
@@ -35,15 +33,6 @@ namespace Rallatra.Tests
 			server.sendToAll(new FriendConnectedNotification());
 			waitFor<FriendConnectedNotification>();
 			plug.stop();
-		}
-
-		private static int closedPort()
-		{
-			TcpListener closed = new TcpListener(IPAddress.Loopback, 0);
-			closed.Start();
-			int port = ((IPEndPoint)closed.LocalEndpoint).Port;
-			closed.Stop();
-			return port;
 		}
 
 		private SocketConnection link(int port)
