@@ -112,7 +112,7 @@ namespace com.rallatra.impl.network.plug
                         {
                             ConnectionRefused refuse = new ConnectionRefused();
                             refuse.setReason("The game id you are attempting to connect is no more available");
-                            nuggetaDispatcher.fireMessage(refuse);
+                            rallatraDispatcher.fireMessage(refuse);
                             pumpableMessages.add(refuse);
                         }
                         else
@@ -129,7 +129,7 @@ namespace com.rallatra.impl.network.plug
                         if (dnsResponse.isCustomWarningAlert())
                         {
                             ConnectionWarning connectionWarning = new ConnectionWarning();
-                            nuggetaDispatcher.fireMessage(connectionWarning);
+                            rallatraDispatcher.fireMessage(connectionWarning);
                             pumpableMessages.add(connectionWarning);
                         }
                         else
@@ -156,7 +156,7 @@ namespace com.rallatra.impl.network.plug
                 else if (dnsResponse.getDnsStatus() == DnsStatus.FAILED_TRY_LATER)
                 {
                     ConnectionFail connectionFail = new ConnectionFail();
-                    nuggetaDispatcher.fireMessage(connectionFail);
+                    rallatraDispatcher.fireMessage(connectionFail);
                     pumpableMessages.add(connectionFail);
                 }
             }
@@ -244,7 +244,7 @@ namespace com.rallatra.impl.network.plug
                         slaveConnectionManager.addGameId(game.getId());
                     }
 
-                    nuggetaDispatcher.fireMessage(message2);
+                    rallatraDispatcher.fireMessage(message2);
                     gameDispatcher.fireMessage(message2);
 
                     pumpableMessages.add(message2);
@@ -274,7 +274,7 @@ namespace com.rallatra.impl.network.plug
                     {
                         lastHandshakeState = HandshakeState.BALANCE;
                         ConnectionResumed connectionResumed = new ConnectionResumed();
-                        nuggetaDispatcher.fireMessage(connectionResumed);
+                        rallatraDispatcher.fireMessage(connectionResumed);
                         gameDispatcher.fireMessage(connectionResumed);
                         pumpableMessages.add(connectionResumed);
                     }
@@ -291,7 +291,7 @@ namespace com.rallatra.impl.network.plug
                             storeConnectionId(handshakeResponse.getDataPlayerId());
                         }
                         ConnectionReady connectionReady = new ConnectionReady();
-                        nuggetaDispatcher.fireMessage(connectionReady);
+                        rallatraDispatcher.fireMessage(connectionReady);
                         gameDispatcher.fireMessage(connectionReady);
                         pumpableMessages.add(connectionReady);
                     }
@@ -299,7 +299,7 @@ namespace com.rallatra.impl.network.plug
                 else
                 {
                     ConnectionFail connectionFail = new ConnectionFail();
-                    nuggetaDispatcher.fireMessage(connectionFail);
+                    rallatraDispatcher.fireMessage(connectionFail);
                     gameDispatcher.fireMessage(connectionFail);
                     pumpableMessages.add(connectionFail);
                 }
@@ -330,7 +330,7 @@ namespace com.rallatra.impl.network.plug
                 }
                 else
                 {
-                    nuggetaDispatcher.fireMessage(message);
+                    rallatraDispatcher.fireMessage(message);
                     gameDispatcher.fireMessage(message);
                     pumpableMessages.add(message);
                 }
@@ -349,12 +349,12 @@ namespace com.rallatra.impl.network.plug
 
         public void addNuggetaMessageListener(NuggetaMessageListener listener)
         {
-            nuggetaDispatcher.addNuggetaMessageListener(listener);
+            rallatraDispatcher.addNuggetaMessageListener(listener);
         }
 
         public void removeNuggetaMessageListener(NuggetaMessageListener listener)
         {
-            nuggetaDispatcher.removeNuggetaMessageListener(listener);
+            rallatraDispatcher.removeNuggetaMessageListener(listener);
         }
 
         public void start()
@@ -422,7 +422,7 @@ namespace com.rallatra.impl.network.plug
                 logger.error("x12-plug fail");
                 adminConnectionManager.stop();
                 ConnectionFail connectionFail = new ConnectionFail();
-                nuggetaDispatcher.fireMessage(connectionFail);
+                rallatraDispatcher.fireMessage(connectionFail);
                 pumpableMessages.add(connectionFail);
             }));
 
@@ -431,7 +431,7 @@ namespace com.rallatra.impl.network.plug
                 logger.error("x12-plug invalid version detected");
 
                 InvalidVersion invalidVersion = new InvalidVersion();
-                nuggetaDispatcher.fireMessage(invalidVersion);
+                rallatraDispatcher.fireMessage(invalidVersion);
                 pumpableMessages.add(invalidVersion);
             }));
         }
@@ -461,7 +461,7 @@ namespace com.rallatra.impl.network.plug
                 else
                 {
                     ConnectionFail connectionFail = new ConnectionFail();
-                    nuggetaDispatcher.fireMessage(connectionFail);
+                    rallatraDispatcher.fireMessage(connectionFail);
                     pumpableMessages.add(connectionFail);
                 }
             }));
@@ -482,7 +482,7 @@ namespace com.rallatra.impl.network.plug
                 {
                     lastHandshakeState = HandshakeState.BALANCE;
                     ConnectionInterrupted connectionInterrupted = new ConnectionInterrupted();
-                    nuggetaDispatcher.fireMessage(connectionInterrupted);
+                    rallatraDispatcher.fireMessage(connectionInterrupted);
                     pumpableMessages.add(connectionInterrupted);
                 }
                 else
@@ -497,7 +497,7 @@ namespace com.rallatra.impl.network.plug
                 logger.error("gs-plug  invalid version detected");
 
                 InvalidVersion invalidVersion = new InvalidVersion();
-                nuggetaDispatcher.fireMessage(invalidVersion);
+                rallatraDispatcher.fireMessage(invalidVersion);
                 pumpableMessages.add(invalidVersion);
             }));
 
@@ -536,12 +536,12 @@ namespace com.rallatra.impl.network.plug
             }
 
             ConnectionStop connectionStop = new ConnectionStop();
-            nuggetaDispatcher.fireMessage(connectionStop);
+            rallatraDispatcher.fireMessage(connectionStop);
             pumpableMessages.add(connectionStop);
             // Listeners are cleared only after ConnectionStop has been fired, so they still
             // receive that final notice.
             gameDispatcher.clear();
-            nuggetaDispatcher.clear();
+            rallatraDispatcher.clear();
         }
 
         public override void sendMessage(Message message)

@@ -19,7 +19,7 @@ namespace com.rallatra.impl.network.plug
 		/// Listener registrations are forwarded to this dispatcher. It is created with the
 		/// instance, so handlers can be added before any connection exists.
 		/// </summary>
-		protected NuggetaDispatcher nuggetaDispatcher = new NuggetaDispatcher();
+		protected NuggetaDispatcher rallatraDispatcher = new NuggetaDispatcher();
 	
 		
 		/// <summary>
@@ -1793,12 +1793,12 @@ namespace com.rallatra.impl.network.plug
 		}
 		
 		/// <summary>
-		/// Listener registration goes through nuggetaDispatcher, not through callHandler.
+		/// Listener registration goes through rallatraDispatcher, not through callHandler.
 		/// Notifications reach these handlers via the dispatcher.
 		/// </summary>
 		public void addGameStateChangeHandler(GameStateChangeHandler handler)
 		{
-			nuggetaDispatcher.addGameStateChangeHandler(handler);
+			rallatraDispatcher.addGameStateChangeHandler(handler);
 		}
 		
 		/// <summary>
@@ -1807,691 +1807,691 @@ namespace com.rallatra.impl.network.plug
 		/// </summary>
 		public void removeGameStateChangeHandler(GameStateChangeHandler handler)
 		{
-			nuggetaDispatcher.removeGameStateChangeHandler(handler);
+			rallatraDispatcher.removeGameStateChangeHandler(handler);
 		}
 		public void addPlayerEnterGameHandler(PlayerEnterGameHandler handler)
 		{
-			nuggetaDispatcher.addPlayerEnterGameHandler(handler);
+			rallatraDispatcher.addPlayerEnterGameHandler(handler);
 		}
 		
 		public void removePlayerEnterGameHandler(PlayerEnterGameHandler handler)
 		{
-			nuggetaDispatcher.removePlayerEnterGameHandler(handler);
+			rallatraDispatcher.removePlayerEnterGameHandler(handler);
 		}
 		public void addFriendshipNotificationHandler(FriendshipNotificationHandler handler)
 		{
-			nuggetaDispatcher.addFriendshipNotificationHandler(handler);
+			rallatraDispatcher.addFriendshipNotificationHandler(handler);
 		}
 		
 		public void removeFriendshipNotificationHandler(FriendshipNotificationHandler handler)
 		{
-			nuggetaDispatcher.removeFriendshipNotificationHandler(handler);
+			rallatraDispatcher.removeFriendshipNotificationHandler(handler);
 		}
 		public void addPlayerUnjoinGameHandler(PlayerUnjoinGameHandler handler)
 		{
-			nuggetaDispatcher.addPlayerUnjoinGameHandler(handler);
+			rallatraDispatcher.addPlayerUnjoinGameHandler(handler);
 		}
 		
 		public void removePlayerUnjoinGameHandler(PlayerUnjoinGameHandler handler)
 		{
-			nuggetaDispatcher.removePlayerUnjoinGameHandler(handler);
+			rallatraDispatcher.removePlayerUnjoinGameHandler(handler);
 		}
 		public void addConnectionLostHandler(ConnectionLostHandler handler)
 		{
-			nuggetaDispatcher.addConnectionLostHandler(handler);
+			rallatraDispatcher.addConnectionLostHandler(handler);
 		}
 		
 		public void removeConnectionLostHandler(ConnectionLostHandler handler)
 		{
-			nuggetaDispatcher.removeConnectionLostHandler(handler);
+			rallatraDispatcher.removeConnectionLostHandler(handler);
 		}
 		public void addConnectionFailHandler(ConnectionFailHandler handler)
 		{
-			nuggetaDispatcher.addConnectionFailHandler(handler);
+			rallatraDispatcher.addConnectionFailHandler(handler);
 		}
 		
 		public void removeConnectionFailHandler(ConnectionFailHandler handler)
 		{
-			nuggetaDispatcher.removeConnectionFailHandler(handler);
+			rallatraDispatcher.removeConnectionFailHandler(handler);
 		}
 		public void addConnectionReadyHandler(ConnectionReadyHandler handler)
 		{
-			nuggetaDispatcher.addConnectionReadyHandler(handler);
+			rallatraDispatcher.addConnectionReadyHandler(handler);
 		}
 		
 		public void removeConnectionReadyHandler(ConnectionReadyHandler handler)
 		{
-			nuggetaDispatcher.removeConnectionReadyHandler(handler);
+			rallatraDispatcher.removeConnectionReadyHandler(handler);
 		}
 		public void addConnectionWarningHandler(ConnectionWarningHandler handler)
 		{
-			nuggetaDispatcher.addConnectionWarningHandler(handler);
+			rallatraDispatcher.addConnectionWarningHandler(handler);
 		}
 		
 		public void removeConnectionWarningHandler(ConnectionWarningHandler handler)
 		{
-			nuggetaDispatcher.removeConnectionWarningHandler(handler);
+			rallatraDispatcher.removeConnectionWarningHandler(handler);
 		}
 		public void addConnectionRefusedHandler(ConnectionRefusedHandler handler)
 		{
-			nuggetaDispatcher.addConnectionRefusedHandler(handler);
+			rallatraDispatcher.addConnectionRefusedHandler(handler);
 		}
 		
 		public void removeConnectionRefusedHandler(ConnectionRefusedHandler handler)
 		{
-			nuggetaDispatcher.removeConnectionRefusedHandler(handler);
+			rallatraDispatcher.removeConnectionRefusedHandler(handler);
 		}
 		public void addConnectionInterruptedHandler(ConnectionInterruptedHandler handler)
 		{
-			nuggetaDispatcher.addConnectionInterruptedHandler(handler);
+			rallatraDispatcher.addConnectionInterruptedHandler(handler);
 		}
 		
 		public void removeConnectionInterruptedHandler(ConnectionInterruptedHandler handler)
 		{
-			nuggetaDispatcher.removeConnectionInterruptedHandler(handler);
+			rallatraDispatcher.removeConnectionInterruptedHandler(handler);
 		}
 		public void addConnectionResumedHandler(ConnectionResumedHandler handler)
 		{
-			nuggetaDispatcher.addConnectionResumedHandler(handler);
+			rallatraDispatcher.addConnectionResumedHandler(handler);
 		}
 		
 		public void removeConnectionResumedHandler(ConnectionResumedHandler handler)
 		{
-			nuggetaDispatcher.removeConnectionResumedHandler(handler);
+			rallatraDispatcher.removeConnectionResumedHandler(handler);
 		}
 		public void addConnectionStopHandler(ConnectionStopHandler handler)
 		{
-			nuggetaDispatcher.addConnectionStopHandler(handler);
+			rallatraDispatcher.addConnectionStopHandler(handler);
 		}
 		
 		public void removeConnectionStopHandler(ConnectionStopHandler handler)
 		{
-			nuggetaDispatcher.removeConnectionStopHandler(handler);
+			rallatraDispatcher.removeConnectionStopHandler(handler);
 		}
 		public void addFriendConnectedNotificationHandler(FriendConnectedNotificationHandler handler)
 		{
-			nuggetaDispatcher.addFriendConnectedNotificationHandler(handler);
+			rallatraDispatcher.addFriendConnectedNotificationHandler(handler);
 		}
 		
 		public void removeFriendConnectedNotificationHandler(FriendConnectedNotificationHandler handler)
 		{
-			nuggetaDispatcher.removeFriendConnectedNotificationHandler(handler);
+			rallatraDispatcher.removeFriendConnectedNotificationHandler(handler);
 		}
 		public void addFriendDisconnectedNotificationHandler(FriendDisconnectedNotificationHandler handler)
 		{
-			nuggetaDispatcher.addFriendDisconnectedNotificationHandler(handler);
+			rallatraDispatcher.addFriendDisconnectedNotificationHandler(handler);
 		}
 		
 		public void removeFriendDisconnectedNotificationHandler(FriendDisconnectedNotificationHandler handler)
 		{
-			nuggetaDispatcher.removeFriendDisconnectedNotificationHandler(handler);
+			rallatraDispatcher.removeFriendDisconnectedNotificationHandler(handler);
 		}
 		public void addNuggetaExceptionHandler(NuggetaExceptionHandler handler)
 		{
-			nuggetaDispatcher.addNuggetaExceptionHandler(handler);
+			rallatraDispatcher.addNuggetaExceptionHandler(handler);
 		}
 		
 		public void removeNuggetaExceptionHandler(NuggetaExceptionHandler handler)
 		{
-			nuggetaDispatcher.removeNuggetaExceptionHandler(handler);
+			rallatraDispatcher.removeNuggetaExceptionHandler(handler);
 		}
 		public void addChallengeAcceptedHandler(ChallengeAcceptedHandler handler)
 		{
-			nuggetaDispatcher.addChallengeAcceptedHandler(handler);
+			rallatraDispatcher.addChallengeAcceptedHandler(handler);
 		}
 		
 		public void removeChallengeAcceptedHandler(ChallengeAcceptedHandler handler)
 		{
-			nuggetaDispatcher.removeChallengeAcceptedHandler(handler);
+			rallatraDispatcher.removeChallengeAcceptedHandler(handler);
 		}
 		public void addChallengeRefusedHandler(ChallengeRefusedHandler handler)
 		{
-			nuggetaDispatcher.addChallengeRefusedHandler(handler);
+			rallatraDispatcher.addChallengeRefusedHandler(handler);
 		}
 		
 		public void removeChallengeRefusedHandler(ChallengeRefusedHandler handler)
 		{
-			nuggetaDispatcher.removeChallengeRefusedHandler(handler);
+			rallatraDispatcher.removeChallengeRefusedHandler(handler);
 		}
 		public void addRawMessageHandler(RawMessageHandler handler)
 		{
-			nuggetaDispatcher.addRawMessageHandler(handler);
+			rallatraDispatcher.addRawMessageHandler(handler);
 		}
 		
 		public void removeRawMessageHandler(RawMessageHandler handler)
 		{
-			nuggetaDispatcher.removeRawMessageHandler(handler);
+			rallatraDispatcher.removeRawMessageHandler(handler);
 		}
 		public void addSessionExpiredHandler(SessionExpiredHandler handler)
 		{
-			nuggetaDispatcher.addSessionExpiredHandler(handler);
+			rallatraDispatcher.addSessionExpiredHandler(handler);
 		}
 		
 		public void removeSessionExpiredHandler(SessionExpiredHandler handler)
 		{
-			nuggetaDispatcher.removeSessionExpiredHandler(handler);
+			rallatraDispatcher.removeSessionExpiredHandler(handler);
 		}
 		public void addGameMessageErrorHandler(GameMessageErrorHandler handler)
 		{
-			nuggetaDispatcher.addGameMessageErrorHandler(handler);
+			rallatraDispatcher.addGameMessageErrorHandler(handler);
 		}
 		
 		public void removeGameMessageErrorHandler(GameMessageErrorHandler handler)
 		{
-			nuggetaDispatcher.removeGameMessageErrorHandler(handler);
+			rallatraDispatcher.removeGameMessageErrorHandler(handler);
 		}
 		public void addPlayerInvitationNotificationHandler(PlayerInvitationNotificationHandler handler)
 		{
-			nuggetaDispatcher.addPlayerInvitationNotificationHandler(handler);
+			rallatraDispatcher.addPlayerInvitationNotificationHandler(handler);
 		}
 		
 		public void removePlayerInvitationNotificationHandler(PlayerInvitationNotificationHandler handler)
 		{
-			nuggetaDispatcher.removePlayerInvitationNotificationHandler(handler);
+			rallatraDispatcher.removePlayerInvitationNotificationHandler(handler);
 		}
 		public void addFriendChallengeNotificationHandler(FriendChallengeNotificationHandler handler)
 		{
-			nuggetaDispatcher.addFriendChallengeNotificationHandler(handler);
+			rallatraDispatcher.addFriendChallengeNotificationHandler(handler);
 		}
 		
 		public void removeFriendChallengeNotificationHandler(FriendChallengeNotificationHandler handler)
 		{
-			nuggetaDispatcher.removeFriendChallengeNotificationHandler(handler);
+			rallatraDispatcher.removeFriendChallengeNotificationHandler(handler);
 		}
 		public void addMyTurnNotificationHandler(MyTurnNotificationHandler handler)
 		{
-			nuggetaDispatcher.addMyTurnNotificationHandler(handler);
+			rallatraDispatcher.addMyTurnNotificationHandler(handler);
 		}
 		
 		public void removeMyTurnNotificationHandler(MyTurnNotificationHandler handler)
 		{
-			nuggetaDispatcher.removeMyTurnNotificationHandler(handler);
+			rallatraDispatcher.removeMyTurnNotificationHandler(handler);
 		}
 		public void addPlayerTurnNotificationHandler(PlayerTurnNotificationHandler handler)
 		{
-			nuggetaDispatcher.addPlayerTurnNotificationHandler(handler);
+			rallatraDispatcher.addPlayerTurnNotificationHandler(handler);
 		}
 		
 		public void removePlayerTurnNotificationHandler(PlayerTurnNotificationHandler handler)
 		{
-			nuggetaDispatcher.removePlayerTurnNotificationHandler(handler);
+			rallatraDispatcher.removePlayerTurnNotificationHandler(handler);
 		}
 		public void addInvitePlayerResponseHandler(InvitePlayerResponseHandler handler)
 		{
-			nuggetaDispatcher.addInvitePlayerResponseHandler(handler);
+			rallatraDispatcher.addInvitePlayerResponseHandler(handler);
 		}
 		
 		public void removeInvitePlayerResponseHandler(InvitePlayerResponseHandler handler)
 		{
-			nuggetaDispatcher.removeInvitePlayerResponseHandler(handler);
+			rallatraDispatcher.removeInvitePlayerResponseHandler(handler);
 		}
 		public void addSignUpResponseHandler(SignUpResponseHandler handler)
 		{
-			nuggetaDispatcher.addSignUpResponseHandler(handler);
+			rallatraDispatcher.addSignUpResponseHandler(handler);
 		}
 		
 		public void removeSignUpResponseHandler(SignUpResponseHandler handler)
 		{
-			nuggetaDispatcher.removeSignUpResponseHandler(handler);
+			rallatraDispatcher.removeSignUpResponseHandler(handler);
 		}
 		public void addForgotPasswordResponseHandler(ForgotPasswordResponseHandler handler)
 		{
-			nuggetaDispatcher.addForgotPasswordResponseHandler(handler);
+			rallatraDispatcher.addForgotPasswordResponseHandler(handler);
 		}
 		
 		public void removeForgotPasswordResponseHandler(ForgotPasswordResponseHandler handler)
 		{
-			nuggetaDispatcher.removeForgotPasswordResponseHandler(handler);
+			rallatraDispatcher.removeForgotPasswordResponseHandler(handler);
 		}
 		public void addLoginResponseHandler(LoginResponseHandler handler)
 		{
-			nuggetaDispatcher.addLoginResponseHandler(handler);
+			rallatraDispatcher.addLoginResponseHandler(handler);
 		}
 		
 		public void removeLoginResponseHandler(LoginResponseHandler handler)
 		{
-			nuggetaDispatcher.removeLoginResponseHandler(handler);
+			rallatraDispatcher.removeLoginResponseHandler(handler);
 		}
 		public void addSavePlayerProfileResponseHandler(SavePlayerProfileResponseHandler handler)
 		{
-			nuggetaDispatcher.addSavePlayerProfileResponseHandler(handler);
+			rallatraDispatcher.addSavePlayerProfileResponseHandler(handler);
 		}
 		
 		public void removeSavePlayerProfileResponseHandler(SavePlayerProfileResponseHandler handler)
 		{
-			nuggetaDispatcher.removeSavePlayerProfileResponseHandler(handler);
+			rallatraDispatcher.removeSavePlayerProfileResponseHandler(handler);
 		}
 		public void addGetPlayerProfileResponseHandler(GetPlayerProfileResponseHandler handler)
 		{
-			nuggetaDispatcher.addGetPlayerProfileResponseHandler(handler);
+			rallatraDispatcher.addGetPlayerProfileResponseHandler(handler);
 		}
 		
 		public void removeGetPlayerProfileResponseHandler(GetPlayerProfileResponseHandler handler)
 		{
-			nuggetaDispatcher.removeGetPlayerProfileResponseHandler(handler);
+			rallatraDispatcher.removeGetPlayerProfileResponseHandler(handler);
 		}
 		public void addLogoutResponseHandler(LogoutResponseHandler handler)
 		{
-			nuggetaDispatcher.addLogoutResponseHandler(handler);
+			rallatraDispatcher.addLogoutResponseHandler(handler);
 		}
 		
 		public void removeLogoutResponseHandler(LogoutResponseHandler handler)
 		{
-			nuggetaDispatcher.removeLogoutResponseHandler(handler);
+			rallatraDispatcher.removeLogoutResponseHandler(handler);
 		}
 		public void addChallengeFriendResponseHandler(ChallengeFriendResponseHandler handler)
 		{
-			nuggetaDispatcher.addChallengeFriendResponseHandler(handler);
+			rallatraDispatcher.addChallengeFriendResponseHandler(handler);
 		}
 		
 		public void removeChallengeFriendResponseHandler(ChallengeFriendResponseHandler handler)
 		{
-			nuggetaDispatcher.removeChallengeFriendResponseHandler(handler);
+			rallatraDispatcher.removeChallengeFriendResponseHandler(handler);
 		}
 		public void addChallengeThirdPartyFriendResponseHandler(ChallengeThirdPartyFriendResponseHandler handler)
 		{
-			nuggetaDispatcher.addChallengeThirdPartyFriendResponseHandler(handler);
+			rallatraDispatcher.addChallengeThirdPartyFriendResponseHandler(handler);
 		}
 		
 		public void removeChallengeThirdPartyFriendResponseHandler(ChallengeThirdPartyFriendResponseHandler handler)
 		{
-			nuggetaDispatcher.removeChallengeThirdPartyFriendResponseHandler(handler);
+			rallatraDispatcher.removeChallengeThirdPartyFriendResponseHandler(handler);
 		}
 		public void addGetFriendsResponseHandler(GetFriendsResponseHandler handler)
 		{
-			nuggetaDispatcher.addGetFriendsResponseHandler(handler);
+			rallatraDispatcher.addGetFriendsResponseHandler(handler);
 		}
 		
 		public void removeGetFriendsResponseHandler(GetFriendsResponseHandler handler)
 		{
-			nuggetaDispatcher.removeGetFriendsResponseHandler(handler);
+			rallatraDispatcher.removeGetFriendsResponseHandler(handler);
 		}
 		public void addGetThirdPartyFriendsResponseHandler(GetThirdPartyFriendsResponseHandler handler)
 		{
-			nuggetaDispatcher.addGetThirdPartyFriendsResponseHandler(handler);
+			rallatraDispatcher.addGetThirdPartyFriendsResponseHandler(handler);
 		}
 		
 		public void removeGetThirdPartyFriendsResponseHandler(GetThirdPartyFriendsResponseHandler handler)
 		{
-			nuggetaDispatcher.removeGetThirdPartyFriendsResponseHandler(handler);
+			rallatraDispatcher.removeGetThirdPartyFriendsResponseHandler(handler);
 		}
 		public void addGetPlayerInvitationsResponseHandler(GetPlayerInvitationsResponseHandler handler)
 		{
-			nuggetaDispatcher.addGetPlayerInvitationsResponseHandler(handler);
+			rallatraDispatcher.addGetPlayerInvitationsResponseHandler(handler);
 		}
 		
 		public void removeGetPlayerInvitationsResponseHandler(GetPlayerInvitationsResponseHandler handler)
 		{
-			nuggetaDispatcher.removeGetPlayerInvitationsResponseHandler(handler);
+			rallatraDispatcher.removeGetPlayerInvitationsResponseHandler(handler);
 		}
 		public void addAcceptPlayerInvitationResponseHandler(AcceptPlayerInvitationResponseHandler handler)
 		{
-			nuggetaDispatcher.addAcceptPlayerInvitationResponseHandler(handler);
+			rallatraDispatcher.addAcceptPlayerInvitationResponseHandler(handler);
 		}
 		
 		public void removeAcceptPlayerInvitationResponseHandler(AcceptPlayerInvitationResponseHandler handler)
 		{
-			nuggetaDispatcher.removeAcceptPlayerInvitationResponseHandler(handler);
+			rallatraDispatcher.removeAcceptPlayerInvitationResponseHandler(handler);
 		}
 		public void addIgnorePlayerInvitationResponseHandler(IgnorePlayerInvitationResponseHandler handler)
 		{
-			nuggetaDispatcher.addIgnorePlayerInvitationResponseHandler(handler);
+			rallatraDispatcher.addIgnorePlayerInvitationResponseHandler(handler);
 		}
 		
 		public void removeIgnorePlayerInvitationResponseHandler(IgnorePlayerInvitationResponseHandler handler)
 		{
-			nuggetaDispatcher.removeIgnorePlayerInvitationResponseHandler(handler);
+			rallatraDispatcher.removeIgnorePlayerInvitationResponseHandler(handler);
 		}
 		public void addSubmitScoreResponseHandler(SubmitScoreResponseHandler handler)
 		{
-			nuggetaDispatcher.addSubmitScoreResponseHandler(handler);
+			rallatraDispatcher.addSubmitScoreResponseHandler(handler);
 		}
 		
 		public void removeSubmitScoreResponseHandler(SubmitScoreResponseHandler handler)
 		{
-			nuggetaDispatcher.removeSubmitScoreResponseHandler(handler);
+			rallatraDispatcher.removeSubmitScoreResponseHandler(handler);
 		}
 		public void addGetLeaderboardResponseHandler(GetLeaderboardResponseHandler handler)
 		{
-			nuggetaDispatcher.addGetLeaderboardResponseHandler(handler);
+			rallatraDispatcher.addGetLeaderboardResponseHandler(handler);
 		}
 		
 		public void removeGetLeaderboardResponseHandler(GetLeaderboardResponseHandler handler)
 		{
-			nuggetaDispatcher.removeGetLeaderboardResponseHandler(handler);
+			rallatraDispatcher.removeGetLeaderboardResponseHandler(handler);
 		}
 		public void addBuyItemResponseHandler(BuyItemResponseHandler handler)
 		{
-			nuggetaDispatcher.addBuyItemResponseHandler(handler);
+			rallatraDispatcher.addBuyItemResponseHandler(handler);
 		}
 		
 		public void removeBuyItemResponseHandler(BuyItemResponseHandler handler)
 		{
-			nuggetaDispatcher.removeBuyItemResponseHandler(handler);
+			rallatraDispatcher.removeBuyItemResponseHandler(handler);
 		}
 		public void addGetStoreResponseHandler(GetStoreResponseHandler handler)
 		{
-			nuggetaDispatcher.addGetStoreResponseHandler(handler);
+			rallatraDispatcher.addGetStoreResponseHandler(handler);
 		}
 		
 		public void removeGetStoreResponseHandler(GetStoreResponseHandler handler)
 		{
-			nuggetaDispatcher.removeGetStoreResponseHandler(handler);
+			rallatraDispatcher.removeGetStoreResponseHandler(handler);
 		}
 		public void addConsumeItemResponseHandler(ConsumeItemResponseHandler handler)
 		{
-			nuggetaDispatcher.addConsumeItemResponseHandler(handler);
+			rallatraDispatcher.addConsumeItemResponseHandler(handler);
 		}
 		
 		public void removeConsumeItemResponseHandler(ConsumeItemResponseHandler handler)
 		{
-			nuggetaDispatcher.removeConsumeItemResponseHandler(handler);
+			rallatraDispatcher.removeConsumeItemResponseHandler(handler);
 		}
 		public void addIncreasePlayerWalletResponseHandler(IncreasePlayerWalletResponseHandler handler)
 		{
-			nuggetaDispatcher.addIncreasePlayerWalletResponseHandler(handler);
+			rallatraDispatcher.addIncreasePlayerWalletResponseHandler(handler);
 		}
 		
 		public void removeIncreasePlayerWalletResponseHandler(IncreasePlayerWalletResponseHandler handler)
 		{
-			nuggetaDispatcher.removeIncreasePlayerWalletResponseHandler(handler);
+			rallatraDispatcher.removeIncreasePlayerWalletResponseHandler(handler);
 		}
 		public void addGetPlayerWalletResponseHandler(GetPlayerWalletResponseHandler handler)
 		{
-			nuggetaDispatcher.addGetPlayerWalletResponseHandler(handler);
+			rallatraDispatcher.addGetPlayerWalletResponseHandler(handler);
 		}
 		
 		public void removeGetPlayerWalletResponseHandler(GetPlayerWalletResponseHandler handler)
 		{
-			nuggetaDispatcher.removeGetPlayerWalletResponseHandler(handler);
+			rallatraDispatcher.removeGetPlayerWalletResponseHandler(handler);
 		}
 		public void addGetAchievementBoardResponseHandler(GetAchievementBoardResponseHandler handler)
 		{
-			nuggetaDispatcher.addGetAchievementBoardResponseHandler(handler);
+			rallatraDispatcher.addGetAchievementBoardResponseHandler(handler);
 		}
 		
 		public void removeGetAchievementBoardResponseHandler(GetAchievementBoardResponseHandler handler)
 		{
-			nuggetaDispatcher.removeGetAchievementBoardResponseHandler(handler);
+			rallatraDispatcher.removeGetAchievementBoardResponseHandler(handler);
 		}
 		public void addAchieveResponseHandler(AchieveResponseHandler handler)
 		{
-			nuggetaDispatcher.addAchieveResponseHandler(handler);
+			rallatraDispatcher.addAchieveResponseHandler(handler);
 		}
 		
 		public void removeAchieveResponseHandler(AchieveResponseHandler handler)
 		{
-			nuggetaDispatcher.removeAchieveResponseHandler(handler);
+			rallatraDispatcher.removeAchieveResponseHandler(handler);
 		}
 		public void addSearchImmediateGameResponseHandler(SearchImmediateGameResponseHandler handler)
 		{
-			nuggetaDispatcher.addSearchImmediateGameResponseHandler(handler);
+			rallatraDispatcher.addSearchImmediateGameResponseHandler(handler);
 		}
 		
 		public void removeSearchImmediateGameResponseHandler(SearchImmediateGameResponseHandler handler)
 		{
-			nuggetaDispatcher.removeSearchImmediateGameResponseHandler(handler);
+			rallatraDispatcher.removeSearchImmediateGameResponseHandler(handler);
 		}
 		public void addJoinGameResponseHandler(JoinGameResponseHandler handler)
 		{
-			nuggetaDispatcher.addJoinGameResponseHandler(handler);
+			rallatraDispatcher.addJoinGameResponseHandler(handler);
 		}
 		
 		public void removeJoinGameResponseHandler(JoinGameResponseHandler handler)
 		{
-			nuggetaDispatcher.removeJoinGameResponseHandler(handler);
+			rallatraDispatcher.removeJoinGameResponseHandler(handler);
 		}
 		public void addUnjoinGameResponseHandler(UnjoinGameResponseHandler handler)
 		{
-			nuggetaDispatcher.addUnjoinGameResponseHandler(handler);
+			rallatraDispatcher.addUnjoinGameResponseHandler(handler);
 		}
 		
 		public void removeUnjoinGameResponseHandler(UnjoinGameResponseHandler handler)
 		{
-			nuggetaDispatcher.removeUnjoinGameResponseHandler(handler);
+			rallatraDispatcher.removeUnjoinGameResponseHandler(handler);
 		}
 		public void addAcceptFriendChallengeResponseHandler(AcceptFriendChallengeResponseHandler handler)
 		{
-			nuggetaDispatcher.addAcceptFriendChallengeResponseHandler(handler);
+			rallatraDispatcher.addAcceptFriendChallengeResponseHandler(handler);
 		}
 		
 		public void removeAcceptFriendChallengeResponseHandler(AcceptFriendChallengeResponseHandler handler)
 		{
-			nuggetaDispatcher.removeAcceptFriendChallengeResponseHandler(handler);
+			rallatraDispatcher.removeAcceptFriendChallengeResponseHandler(handler);
 		}
 		public void addCancelFriendChallengeResponseHandler(CancelFriendChallengeResponseHandler handler)
 		{
-			nuggetaDispatcher.addCancelFriendChallengeResponseHandler(handler);
+			rallatraDispatcher.addCancelFriendChallengeResponseHandler(handler);
 		}
 		
 		public void removeCancelFriendChallengeResponseHandler(CancelFriendChallengeResponseHandler handler)
 		{
-			nuggetaDispatcher.removeCancelFriendChallengeResponseHandler(handler);
+			rallatraDispatcher.removeCancelFriendChallengeResponseHandler(handler);
 		}
 		public void addRefuseFriendChallengeResponseHandler(RefuseFriendChallengeResponseHandler handler)
 		{
-			nuggetaDispatcher.addRefuseFriendChallengeResponseHandler(handler);
+			rallatraDispatcher.addRefuseFriendChallengeResponseHandler(handler);
 		}
 		
 		public void removeRefuseFriendChallengeResponseHandler(RefuseFriendChallengeResponseHandler handler)
 		{
-			nuggetaDispatcher.removeRefuseFriendChallengeResponseHandler(handler);
+			rallatraDispatcher.removeRefuseFriendChallengeResponseHandler(handler);
 		}
 		public void addGetChallengesResponseHandler(GetChallengesResponseHandler handler)
 		{
-			nuggetaDispatcher.addGetChallengesResponseHandler(handler);
+			rallatraDispatcher.addGetChallengesResponseHandler(handler);
 		}
 		
 		public void removeGetChallengesResponseHandler(GetChallengesResponseHandler handler)
 		{
-			nuggetaDispatcher.removeGetChallengesResponseHandler(handler);
+			rallatraDispatcher.removeGetChallengesResponseHandler(handler);
 		}
 		public void addStartGameResponseHandler(StartGameResponseHandler handler)
 		{
-			nuggetaDispatcher.addStartGameResponseHandler(handler);
+			rallatraDispatcher.addStartGameResponseHandler(handler);
 		}
 		
 		public void removeStartGameResponseHandler(StartGameResponseHandler handler)
 		{
-			nuggetaDispatcher.removeStartGameResponseHandler(handler);
+			rallatraDispatcher.removeStartGameResponseHandler(handler);
 		}
 		public void addStopGameResponseHandler(StopGameResponseHandler handler)
 		{
-			nuggetaDispatcher.addStopGameResponseHandler(handler);
+			rallatraDispatcher.addStopGameResponseHandler(handler);
 		}
 		
 		public void removeStopGameResponseHandler(StopGameResponseHandler handler)
 		{
-			nuggetaDispatcher.removeStopGameResponseHandler(handler);
+			rallatraDispatcher.removeStopGameResponseHandler(handler);
 		}
 		public void addCreateGameResponseHandler(CreateGameResponseHandler handler)
 		{
-			nuggetaDispatcher.addCreateGameResponseHandler(handler);
+			rallatraDispatcher.addCreateGameResponseHandler(handler);
 		}
 		
 		public void removeCreateGameResponseHandler(CreateGameResponseHandler handler)
 		{
-			nuggetaDispatcher.removeCreateGameResponseHandler(handler);
+			rallatraDispatcher.removeCreateGameResponseHandler(handler);
 		}
 		public void addGetGamesResponseHandler(GetGamesResponseHandler handler)
 		{
-			nuggetaDispatcher.addGetGamesResponseHandler(handler);
+			rallatraDispatcher.addGetGamesResponseHandler(handler);
 		}
 		
 		public void removeGetGamesResponseHandler(GetGamesResponseHandler handler)
 		{
-			nuggetaDispatcher.removeGetGamesResponseHandler(handler);
+			rallatraDispatcher.removeGetGamesResponseHandler(handler);
 		}
 		public void addSaveAsGhostResponseHandler(SaveAsGhostResponseHandler handler)
 		{
-			nuggetaDispatcher.addSaveAsGhostResponseHandler(handler);
+			rallatraDispatcher.addSaveAsGhostResponseHandler(handler);
 		}
 		
 		public void removeSaveAsGhostResponseHandler(SaveAsGhostResponseHandler handler)
 		{
-			nuggetaDispatcher.removeSaveAsGhostResponseHandler(handler);
+			rallatraDispatcher.removeSaveAsGhostResponseHandler(handler);
 		}
 		public void addGetGhostsResponseHandler(GetGhostsResponseHandler handler)
 		{
-			nuggetaDispatcher.addGetGhostsResponseHandler(handler);
+			rallatraDispatcher.addGetGhostsResponseHandler(handler);
 		}
 		
 		public void removeGetGhostsResponseHandler(GetGhostsResponseHandler handler)
 		{
-			nuggetaDispatcher.removeGetGhostsResponseHandler(handler);
+			rallatraDispatcher.removeGetGhostsResponseHandler(handler);
 		}
 		public void addLoadGhostResponseHandler(LoadGhostResponseHandler handler)
 		{
-			nuggetaDispatcher.addLoadGhostResponseHandler(handler);
+			rallatraDispatcher.addLoadGhostResponseHandler(handler);
 		}
 		
 		public void removeLoadGhostResponseHandler(LoadGhostResponseHandler handler)
 		{
-			nuggetaDispatcher.removeLoadGhostResponseHandler(handler);
+			rallatraDispatcher.removeLoadGhostResponseHandler(handler);
 		}
 		public void addSendGameChatResponseHandler(SendGameChatResponseHandler handler)
 		{
-			nuggetaDispatcher.addSendGameChatResponseHandler(handler);
+			rallatraDispatcher.addSendGameChatResponseHandler(handler);
 		}
 		
 		public void removeSendGameChatResponseHandler(SendGameChatResponseHandler handler)
 		{
-			nuggetaDispatcher.removeSendGameChatResponseHandler(handler);
+			rallatraDispatcher.removeSendGameChatResponseHandler(handler);
 		}
 		public void addGetStorablesResponseHandler(GetStorablesResponseHandler handler)
 		{
-			nuggetaDispatcher.addGetStorablesResponseHandler(handler);
+			rallatraDispatcher.addGetStorablesResponseHandler(handler);
 		}
 		
 		public void removeGetStorablesResponseHandler(GetStorablesResponseHandler handler)
 		{
-			nuggetaDispatcher.removeGetStorablesResponseHandler(handler);
+			rallatraDispatcher.removeGetStorablesResponseHandler(handler);
 		}
 		public void addSaveStorableResponseHandler(SaveStorableResponseHandler handler)
 		{
-			nuggetaDispatcher.addSaveStorableResponseHandler(handler);
+			rallatraDispatcher.addSaveStorableResponseHandler(handler);
 		}
 		
 		public void removeSaveStorableResponseHandler(SaveStorableResponseHandler handler)
 		{
-			nuggetaDispatcher.removeSaveStorableResponseHandler(handler);
+			rallatraDispatcher.removeSaveStorableResponseHandler(handler);
 		}
 		public void addNextPlayerTurnResponseHandler(NextPlayerTurnResponseHandler handler)
 		{
-			nuggetaDispatcher.addNextPlayerTurnResponseHandler(handler);
+			rallatraDispatcher.addNextPlayerTurnResponseHandler(handler);
 		}
 		
 		public void removeNextPlayerTurnResponseHandler(NextPlayerTurnResponseHandler handler)
 		{
-			nuggetaDispatcher.removeNextPlayerTurnResponseHandler(handler);
+			rallatraDispatcher.removeNextPlayerTurnResponseHandler(handler);
 		}
 		public void addSetPlayerNameResponseHandler(SetPlayerNameResponseHandler handler)
 		{
-			nuggetaDispatcher.addSetPlayerNameResponseHandler(handler);
+			rallatraDispatcher.addSetPlayerNameResponseHandler(handler);
 		}
 		
 		public void removeSetPlayerNameResponseHandler(SetPlayerNameResponseHandler handler)
 		{
-			nuggetaDispatcher.removeSetPlayerNameResponseHandler(handler);
+			rallatraDispatcher.removeSetPlayerNameResponseHandler(handler);
 		}
 		public void addUpdateStorableResponseHandler(UpdateStorableResponseHandler handler)
 		{
-			nuggetaDispatcher.addUpdateStorableResponseHandler(handler);
+			rallatraDispatcher.addUpdateStorableResponseHandler(handler);
 		}
 		
 		public void removeUpdateStorableResponseHandler(UpdateStorableResponseHandler handler)
 		{
-			nuggetaDispatcher.removeUpdateStorableResponseHandler(handler);
+			rallatraDispatcher.removeUpdateStorableResponseHandler(handler);
 		}
 		public void addRemoveStorableResponseHandler(RemoveStorableResponseHandler handler)
 		{
-			nuggetaDispatcher.addRemoveStorableResponseHandler(handler);
+			rallatraDispatcher.addRemoveStorableResponseHandler(handler);
 		}
 		
 		public void removeRemoveStorableResponseHandler(RemoveStorableResponseHandler handler)
 		{
-			nuggetaDispatcher.removeRemoveStorableResponseHandler(handler);
+			rallatraDispatcher.removeRemoveStorableResponseHandler(handler);
 		}
 		public void addInviteThirdPartyFriendResponseHandler(InviteThirdPartyFriendResponseHandler handler)
 		{
-			nuggetaDispatcher.addInviteThirdPartyFriendResponseHandler(handler);
+			rallatraDispatcher.addInviteThirdPartyFriendResponseHandler(handler);
 		}
 		
 		public void removeInviteThirdPartyFriendResponseHandler(InviteThirdPartyFriendResponseHandler handler)
 		{
-			nuggetaDispatcher.removeInviteThirdPartyFriendResponseHandler(handler);
+			rallatraDispatcher.removeInviteThirdPartyFriendResponseHandler(handler);
 		}
 		public void addPublishThirdPartyMessageResponseHandler(PublishThirdPartyMessageResponseHandler handler)
 		{
-			nuggetaDispatcher.addPublishThirdPartyMessageResponseHandler(handler);
+			rallatraDispatcher.addPublishThirdPartyMessageResponseHandler(handler);
 		}
 		
 		public void removePublishThirdPartyMessageResponseHandler(PublishThirdPartyMessageResponseHandler handler)
 		{
-			nuggetaDispatcher.removePublishThirdPartyMessageResponseHandler(handler);
+			rallatraDispatcher.removePublishThirdPartyMessageResponseHandler(handler);
 		}
 		public void addThirdPartyLoginResponseHandler(ThirdPartyLoginResponseHandler handler)
 		{
-			nuggetaDispatcher.addThirdPartyLoginResponseHandler(handler);
+			rallatraDispatcher.addThirdPartyLoginResponseHandler(handler);
 		}
 		
 		public void removeThirdPartyLoginResponseHandler(ThirdPartyLoginResponseHandler handler)
 		{
-			nuggetaDispatcher.removeThirdPartyLoginResponseHandler(handler);
+			rallatraDispatcher.removeThirdPartyLoginResponseHandler(handler);
 		}
 		public void addSaveGameResponseHandler(SaveGameResponseHandler handler)
 		{
-			nuggetaDispatcher.addSaveGameResponseHandler(handler);
+			rallatraDispatcher.addSaveGameResponseHandler(handler);
 		}
 		
 		public void removeSaveGameResponseHandler(SaveGameResponseHandler handler)
 		{
-			nuggetaDispatcher.removeSaveGameResponseHandler(handler);
+			rallatraDispatcher.removeSaveGameResponseHandler(handler);
 		}
 		public void addLoadGameResponseHandler(LoadGameResponseHandler handler)
 		{
-			nuggetaDispatcher.addLoadGameResponseHandler(handler);
+			rallatraDispatcher.addLoadGameResponseHandler(handler);
 		}
 		
 		public void removeLoadGameResponseHandler(LoadGameResponseHandler handler)
 		{
-			nuggetaDispatcher.removeLoadGameResponseHandler(handler);
+			rallatraDispatcher.removeLoadGameResponseHandler(handler);
 		}
 		public void addSavePlayerStorableResponseHandler(SavePlayerStorableResponseHandler handler)
 		{
-			nuggetaDispatcher.addSavePlayerStorableResponseHandler(handler);
+			rallatraDispatcher.addSavePlayerStorableResponseHandler(handler);
 		}
 		
 		public void removeSavePlayerStorableResponseHandler(SavePlayerStorableResponseHandler handler)
 		{
-			nuggetaDispatcher.removeSavePlayerStorableResponseHandler(handler);
+			rallatraDispatcher.removeSavePlayerStorableResponseHandler(handler);
 		}
 		public void addUpdatePlayerStorableResponseHandler(UpdatePlayerStorableResponseHandler handler)
 		{
-			nuggetaDispatcher.addUpdatePlayerStorableResponseHandler(handler);
+			rallatraDispatcher.addUpdatePlayerStorableResponseHandler(handler);
 		}
 		
 		public void removeUpdatePlayerStorableResponseHandler(UpdatePlayerStorableResponseHandler handler)
 		{
-			nuggetaDispatcher.removeUpdatePlayerStorableResponseHandler(handler);
+			rallatraDispatcher.removeUpdatePlayerStorableResponseHandler(handler);
 		}
 		public void addRemovePlayerStorableResponseHandler(RemovePlayerStorableResponseHandler handler)
 		{
-			nuggetaDispatcher.addRemovePlayerStorableResponseHandler(handler);
+			rallatraDispatcher.addRemovePlayerStorableResponseHandler(handler);
 		}
 		
 		public void removeRemovePlayerStorableResponseHandler(RemovePlayerStorableResponseHandler handler)
 		{
-			nuggetaDispatcher.removeRemovePlayerStorableResponseHandler(handler);
+			rallatraDispatcher.removeRemovePlayerStorableResponseHandler(handler);
 		}
 		public void addGetPlayerStorablesResponseHandler(GetPlayerStorablesResponseHandler handler)
 		{
-			nuggetaDispatcher.addGetPlayerStorablesResponseHandler(handler);
+			rallatraDispatcher.addGetPlayerStorablesResponseHandler(handler);
 		}
 		
 		public void removeGetPlayerStorablesResponseHandler(GetPlayerStorablesResponseHandler handler)
 		{
-			nuggetaDispatcher.removeGetPlayerStorablesResponseHandler(handler);
+			rallatraDispatcher.removeGetPlayerStorablesResponseHandler(handler);
 		}	
 	}
 }
