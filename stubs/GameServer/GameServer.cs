@@ -115,7 +115,7 @@ namespace com.rallatra.stubs
 		}
 
 		/// <summary>Handles one received message; reply sends back to the client it came from.</summary>
-		public void onMessage(Message message, Action<Message> reply)
+		private void onMessage(Message message, Action<Message> reply)
 		{
 			Console.WriteLine("received " + message);
 			Func<Message, Message> answer;
