@@ -12,6 +12,7 @@ using com.rallatra.impl.network.plug;
 using com.rallatra.network;
 using com.rallatra.network.plug;
 using com.rallatra.ngdl.nobjects;
+using com.rallatra.serialization;
 using selritra2013.ngdl.serializers;
 
 namespace com.rallatra.stubs
@@ -114,6 +115,13 @@ namespace com.rallatra.stubs
 			}
 		}
 
+		/// <summary>The library's framing for one client, handing what it decodes to onMessage.</summary>
+		private Network newNetwork(SerializerFactory factory, Action<Message> reply)
+		{
+			return new Network(factory, message => onMessage(message, reply),
+				new ConnectionInvalidVersionDetectedListenerCollection(), new ConnectionLostListenerCollection());
+		}
+
 		/// <summary>Handles one received message; reply sends back to the client it came from.</summary>
 		private void onMessage(Message message, Action<Message> reply)
 		{
@@ -201,8 +209,7 @@ namespace com.rallatra.stubs
 				this.server = server;
 				this.tcp = tcp;
 				stream = tcp.GetStream();
-				network = new Network(new BinaryGameSerializerFactory(), message => server.onMessage(message, send),
-					new ConnectionInvalidVersionDetectedListenerCollection(), new ConnectionLostListenerCollection());
+				network = server.newNetwork(new BinaryGameSerializerFactory(), send);
 			}
 
 			public void read()

@@ -11,7 +11,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using com.rallatra.impl.network.plug;
 using com.rallatra.network;
-using com.rallatra.network.plug;
 using selritra2013.ngdl.serializers;
 
 namespace com.rallatra.stubs
@@ -42,12 +41,6 @@ namespace com.rallatra.stubs
 		{
 			if (httpListener.IsListening)
 				httpListener.Stop();
-		}
-
-		private Network textNetwork(Action<Message> reply)
-		{
-			return new Network(new StringGameSerializerFactory(), message => onMessage(message, reply),
-				new ConnectionInvalidVersionDetectedListenerCollection(), new ConnectionLostListenerCollection());
 		}
 
 		private void acceptText()
@@ -126,7 +119,7 @@ namespace com.rallatra.stubs
 			public HttpSession(GameServer server)
 			{
 				this.server = server;
-				network = server.textNetwork(send);
+				network = server.newNetwork(new StringGameSerializerFactory(), send);
 			}
 
 			public void send(Message message)
@@ -174,7 +167,7 @@ namespace com.rallatra.stubs
 			{
 				this.server = server;
 				this.socket = socket;
-				network = server.textNetwork(send);
+				network = server.newNetwork(new StringGameSerializerFactory(), send);
 				server.addClient(this);
 			}
 
