@@ -30,10 +30,9 @@ public class StringBuilder
     public void replace(int start, int end, string str)
     {
         int length = end-start;
-        string oldString = builder.ToString().Substring(start, length);
-        // Replaces every occurrence of the old text within the window. Since the window holds
-        // exactly that text, only that span changes.
-        builder.Replace(oldString, str, start, length);
+        // Removes the text within the window and inserts the new text at its start, so only
+        // that span changes.
+        builder.Remove(start, length).Insert(start, str);
     }
     public void insert(int position, char c)
     {
