@@ -22,8 +22,8 @@ namespace com.rallatra.mimics.net
 		private NetConnectionSendFailHandler asyncSendFailResult;
 
 		/// <summary>
-		/// Created unsignaled and never reset, so after the first post finishes, later posts no
-		/// longer block in WaitOne.
+		/// Created unsignaled and reset at the start of each post, so every post blocks in
+		/// WaitOne until its request finishes.
 		/// </summary>
 		private ManualResetEvent allDone = new ManualResetEvent(false);
 		
@@ -102,6 +102,7 @@ namespace com.rallatra.mimics.net
 				byte[] data = System.Text.Encoding.UTF8.GetBytes (dataStr);
 				httpWReq.ContentLength = data.Length;
 
+				allDone.Reset();
 				// Start the asynchronous operation to get the request stream
 		    		httpWReq.BeginGetRequestStream(new AsyncCallback(result => sendMessageAsync(result, httpWReq, data, dataStr) ), httpWReq);
 				
