@@ -179,6 +179,11 @@ namespace com.rallatra.mimics.net
             }
           }
         }
+        else if (!closing)
+        {
+          // A receive aborted by our own close is not a loss.
+          connectionLostHandler();
+        }
       }
 
       public void close(){
