@@ -1380,6 +1380,13 @@ namespace com.rallatra.ngdl.nobjects {
 			if (_storeIdSet) {
 				message.setStoreId(_storeId);
 			}
+			if (_UpdatesSet) {
+				List<WorldUpdate> _Updates2 = new List<WorldUpdate>() ;
+				for( int _UpdatesIterator0=0; _UpdatesIterator0<_Updates.Count; _UpdatesIterator0++ ) {
+					_Updates2.Add( _Updates[_UpdatesIterator0] == null ? null : (WorldUpdate) _Updates[_UpdatesIterator0].clone());
+				}
+				message.setUpdates(_Updates2);
+			}
 			// Value types such as bool, int and double are copied by assignment.
 			if (_realTimeSet) {
 				message.setRealTime(_realTime);
