@@ -76,8 +76,8 @@ public class GetStoreResponse : Message, Serializable
   public void setStore (Store value) 
     {
     _Store = value;
-    // From here the Store counts as set. Clone then calls clone on it, so a Store set to null gets
-    // no copy.
+    // From here the Store counts as set. Clone then calls clone on it when it is not null, so a
+    // Store set to null stays null in the copy.
     _StoreSet = true;
     }
 
@@ -109,7 +109,7 @@ public class GetStoreResponse : Message, Serializable
         }
       if(_StoreSet)
         {
-        copy_.setStore((Store)_Store.clone());
+        copy_.setStore(_Store == null ? null : (Store)_Store.clone());
         }
       return copy_;
       }
