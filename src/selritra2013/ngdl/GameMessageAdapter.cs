@@ -9,6 +9,6 @@ namespace selritra2013.ngdl
 		{
 		}
 		
-		public void onAnimal(selritra2013.ngdl.nobjects.Animal message){}
+		public virtual void onAnimal(selritra2013.ngdl.nobjects.Animal message){}
     }
 }
