@@ -426,10 +426,8 @@ namespace com.rallatra.serialization.str
 			}
 			if (firstByte == com.rallatra.impl.serialization.SerializationTypes.STRING)
 			{
-				// Strings and objects carry a four-byte length, and exactly that many bytes are
-				// skipped after it.
-				Int32 size = stream.getInt();
-				stream.skip(size);
+				// In text a string is one length-prefixed value, so reading it skips it whole.
+				stream.getString();
 				return;
 			}
 			if (firstByte == com.rallatra.impl.serialization.SerializationTypes.OBJECT)
