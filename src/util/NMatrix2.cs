@@ -52,7 +52,9 @@ namespace com.rallatra.util
 		
 		public NMatrix2 clone()
 		{
-			return new NMatrix2(rowCount, columnCount);
+			NMatrix2 copy = new NMatrix2(rowCount, columnCount);
+			copy.serializableList = new List<Serializable>(serializableList);
+			return copy;
 		}
 	}
 }
