@@ -3,7 +3,10 @@ using com.rallatra.impl.network.plug;
 using com.rallatra.network;
 using com.rallatra.network.plug;
 using com.rallatra.ngdl.nobjects;
+using com.rallatra.mimics.serialization.binary;
 using com.rallatra.serialization;
+using com.rallatra.serialization.binary;
+using com.rallatra.serialization.str;
 using selritra2013.ngdl.serializers;
 using Xunit;
 
@@ -42,6 +45,25 @@ namespace Rallatra.Tests
 			net.onStrData("0000000005abc");
 			Assert.Equal(2, invalid);
 			Assert.Empty(received);
+		}
+
+		[Fact]
+		public void anUnknownStringPropertyIsSkippedWholeInBothEncodings()
+		{
+			var buffer = ByteBuffer.allocate();
+			var binary = new BinaryStream(buffer);
+			BinaryOutputStream.writeString("unknown", binary);
+			BinaryOutputStream.writeString("next", binary);
+			buffer.flip();
+			BinaryInputStream.skipProperty(binary);
+			Assert.Equal("next", BinaryInputStream.readString(binary));
+
+			var written = new StringStream("");
+			StringOutputStream.writeString("unknown", written);
+			StringOutputStream.writeString("next", written);
+			var text = new StringStream(written.ToString());
+			StringInputStream.skipProperty(text);
+			Assert.Equal("next", StringInputStream.readString(text));
 		}
 	}
 }

@@ -404,7 +404,7 @@ namespace com.rallatra.serialization.binary
             }
             if (type == SerializationTypes.STRING)
             {
-                var size = stream.getInt();
+                var size = stream.getShort();
                 stream.skip(size);
                 return;
             }
