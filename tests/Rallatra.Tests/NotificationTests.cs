@@ -34,20 +34,20 @@ namespace Rallatra.Tests
 			lock (calls) return calls.ToList();
 		}
 
-		private class Listener : RallatraMessageAdapter, NuggetaMessageListener
+		private class Listener : RallatraMessageAdapter
 		{
 			public Action<Message> heard;
-			public new void onFriendConnectedNotification(FriendConnectedNotification message) { heard(message); }
-			public new void onPlayerInvitationNotification(PlayerInvitationNotification message) { heard(message); }
-			public new void onMyTurnNotification(MyTurnNotification message) { heard(message); }
-			public new void onGameStateChange(GameStateChange message) { heard(message); }
-			public new void onNuggetaException(RallatraException message) { heard(message); }
+			public override void onFriendConnectedNotification(FriendConnectedNotification message) { heard(message); }
+			public override void onPlayerInvitationNotification(PlayerInvitationNotification message) { heard(message); }
+			public override void onMyTurnNotification(MyTurnNotification message) { heard(message); }
+			public override void onGameStateChange(GameStateChange message) { heard(message); }
+			public override void onNuggetaException(RallatraException message) { heard(message); }
 		}
 
-		private class GameListener : GameMessageAdapter, GameMessageListener
+		private class GameListener : GameMessageAdapter
 		{
 			public Action<Message> heard;
-			public new void onAnimal(Animal message) { heard(message); }
+			public override void onAnimal(Animal message) { heard(message); }
 		}
 
 		private void addHandlers(Action<Message> handler)
