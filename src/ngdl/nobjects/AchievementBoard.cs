@@ -86,13 +86,13 @@ namespace com.rallatra.ngdl.nobjects
             {
                 returnValue.setStoreId(this._storeId);
             }
-            if (this._achievementsSet)
+            if (this._achievementsSet && this._achievements != null)
             {
                 List<Achievement> cloned_achievements = new List<Achievement>();
                 foreach(Achievement item_achievements in this._achievements)
                 {
                     // Null entries are kept as null so the copy keeps the same length and
-                    // positions; a null list itself would throw in the foreach.
+                    // positions. A null list leaves the copy without one.
                     if(item_achievements != null)
                     {
                         cloned_achievements.Add((Achievement) item_achievements.clone());            

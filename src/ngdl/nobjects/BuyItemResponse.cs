@@ -125,7 +125,7 @@ namespace com.rallatra.ngdl.nobjects
         }
 
         /// <summary>
-        /// The Item is cloned and the status is shared. This throws if the item was set to null.
+        /// The Item is cloned and the status is shared. An item set to null stays null.
         /// </summary>
         public Object clone() {
             BuyItemResponse copy = new BuyItemResponse();
@@ -139,7 +139,7 @@ namespace com.rallatra.ngdl.nobjects
             }
 
             if (this._BoughtItemSet) {
-                copy.setBoughtItem((Item) this._BoughtItem.clone());
+                copy.setBoughtItem(this._BoughtItem == null ? null : (Item) this._BoughtItem.clone());
             }
 
             if (this._QuantitySet) {

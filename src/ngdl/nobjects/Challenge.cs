@@ -172,12 +172,12 @@ namespace com.rallatra.ngdl.nobjects{
 			}
 			if(_RequesterSet)
 			{
-				temp.setRequester((Player)_Requester.clone());
+				temp.setRequester(_Requester == null ? null : (Player)_Requester.clone());
 				
 			}
 			if(_TargetSet)
 			{
-				temp.setTarget((Player)_Target.clone());
+				temp.setTarget(_Target == null ? null : (Player)_Target.clone());
 				
 			}
 			if(_StatusSet)

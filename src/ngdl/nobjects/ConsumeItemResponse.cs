@@ -189,7 +189,7 @@ namespace com.rallatra.ngdl.nobjects {
 					obj1.setConsumeItemStatus(_ConsumeItemStatus);
 				}
 				if (_ConsumedItemSet){
-					obj1.setConsumedItem((Item)_ConsumedItem.clone());
+					obj1.setConsumedItem(_ConsumedItem == null ? null : (Item)_ConsumedItem.clone());
 				}
 				if (_QuantitySet){
 					obj1.setQuantity(_Quantity);

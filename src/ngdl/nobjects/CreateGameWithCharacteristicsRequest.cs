@@ -72,9 +72,9 @@ namespace com.rallatra.ngdl.nobjects
 				theClone.setRequestId(_RequestId);
 			
 	      		// Uses the characteristics' own clone, so its default-set fields carry over; a
-	      		// null value still marked as set throws here.
+	      		// null value stays null.
 	      		if(_GameCharacteristicsSet)
-				theClone.setGameCharacteristics((GameCharacteristics)_GameCharacteristics.clone());
+				theClone.setGameCharacteristics(_GameCharacteristics == null ? null : (GameCharacteristics)_GameCharacteristics.clone());
 				
 
 			return theClone;

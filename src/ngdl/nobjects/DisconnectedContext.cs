@@ -118,7 +118,7 @@ namespace com.rallatra.ngdl.nobjects
                 obj.setRequestId(_RequestId);
             }
 
-            if(_ParticipantsSet)
+            if(_ParticipantsSet && _Participants != null)
             {
                 List<Player> _participantscloned=new List<Player>();
                 foreach(object o in _Participants)

@@ -55,13 +55,12 @@ namespace com.rallatra.ngdl.nobjects	{
 				}
 				
 				/// <summary>
-				/// A challenge that is set but null throws NullReferenceException when clone
-				/// reaches it.
+				/// A challenge that is set but null stays null in the copy.
 				/// </summary>
 				public object clone()	{
 				   FriendChallengeNotification clonedInstance = new FriendChallengeNotification();
 				   if(_RequestIdSet)	{ clonedInstance.setRequestId(_RequestId);}
-				   if(_ChallengeSet)	{ clonedInstance.setChallenge((Challenge)_Challenge.clone());}
+				   if(_ChallengeSet)	{ clonedInstance.setChallenge(_Challenge == null ? null : (Challenge)_Challenge.clone());}
 				   return clonedInstance;
 				}
 				

@@ -76,8 +76,7 @@ namespace com.rallatra.ngdl.nobjects {
 			}
 		    //Attribut "_friend",version:0.0.0.0
 			if(this._friendSet) {
-				// If the flag is set while the friend is null, this call throws.
-				clone.setFriend((Player)this._friend.clone());
+				clone.setFriend(this._friend == null ? null : (Player)this._friend.clone());
 			}
 			return clone;
 		}

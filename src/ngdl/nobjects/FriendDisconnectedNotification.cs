@@ -108,9 +108,9 @@ public class FriendDisconnectedNotification : Message, com.rallatra.network.Seri
 				res.setRequestId( _RequestId);
 			}	
 			// The friend is deep-copied through Player.clone, so the clone does not share the
-			// Player with this message. If setFriend was called with null, this line throws.
+			// Player with this message. A friend set to null stays null.
 			if(_friendSet){
-				res.setFriend((ngdl.nobjects.Player) _friend.clone());
+				res.setFriend(_friend == null ? null : (ngdl.nobjects.Player) _friend.clone());
 			}	
 			return res;
 		}

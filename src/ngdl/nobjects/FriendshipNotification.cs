@@ -96,9 +96,8 @@ public class FriendshipNotification : Message, Serializable
 
 
 		if(_FriendSet)            {
-		    // Deep-copies the friend. A null friend with its flag set throws
-		    // NullReferenceException here.
-		    result.setFriend( (Player) _Friend.clone());
+		    // Deep-copies the friend. A null friend with its flag set stays null.
+		    result.setFriend( _Friend == null ? null : (Player) _Friend.clone());
 		}
 
 		return result;			

@@ -148,7 +148,7 @@ namespace com.rallatra.ngdl.nobjects {
 					obj1.setRequestId(_RequestId);
 				}
 				if (_playerSet){
-					obj1.setPlayer((Player)_player.clone());
+					obj1.setPlayer(_player == null ? null : (Player)_player.clone());
 				}
 				if (_messageSet){
 					obj1.setMessage(_message);

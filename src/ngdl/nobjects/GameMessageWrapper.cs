@@ -113,9 +113,8 @@ namespace com.rallatra.ngdl.nobjects
 			}
 			if (_messageSet)
 			{
-				// Deep-copies the wrapped message. If the message was set to null, this call
-				// throws.
-				clone.setMessage ((Message)(_message).clone ());
+				// Deep-copies the wrapped message. A message set to null stays null.
+				clone.setMessage (_message == null ? null : (Message)(_message).clone ());
 			}
 			return clone;
 		}

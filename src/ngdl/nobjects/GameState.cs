@@ -1380,7 +1380,7 @@ namespace com.rallatra.ngdl.nobjects {
 			if (_storeIdSet) {
 				message.setStoreId(_storeId);
 			}
-			if (_UpdatesSet) {
+			if (_UpdatesSet && _Updates != null) {
 				List<WorldUpdate> _Updates2 = new List<WorldUpdate>() ;
 				for( int _UpdatesIterator0=0; _UpdatesIterator0<_Updates.Count; _UpdatesIterator0++ ) {
 					_Updates2.Add( _Updates[_UpdatesIterator0] == null ? null : (WorldUpdate) _Updates[_UpdatesIterator0].clone());
@@ -1426,7 +1426,7 @@ namespace com.rallatra.ngdl.nobjects {
 			}
 			// Builds a new list so the copy and the original can be changed independently. The
 			// doubles are value-copied.
-			if (_DirtSpotSet) {
+			if (_DirtSpotSet && _DirtSpot != null) {
 				List<double> _DirtSpot2 = new List<double>() ;
 				for( int _DirtSpotIterator0=0; _DirtSpotIterator0<_DirtSpot.Count; _DirtSpotIterator0++ ) {
 					_DirtSpot2.Add( _DirtSpot[_DirtSpotIterator0]);
@@ -1435,7 +1435,7 @@ namespace com.rallatra.ngdl.nobjects {
 			}
 			// A new list is built, and each Animal is cloned so the copy does not share animal
 			// objects with the original.
-			if (_animalsSet) {
+			if (_animalsSet && _animals != null) {
 				List<Animal> _animals2 = new List<Animal>() ;
 				foreach( object _animalsIterator0 in _animals ) {
 					// Null entries cannot be cloned, so they are added as null. This keeps the
@@ -1450,35 +1450,35 @@ namespace com.rallatra.ngdl.nobjects {
 				message.setAnimals(_animals2);
 			}
 			// String elements are immutable, so copying references gives an independent list.
-			if (_animalsSoldSet) {
+			if (_animalsSoldSet && _animalsSold != null) {
 				List<string> _animalsSold2 = new List<string>() ;
 				for( int _animalsSoldIterator0=0; _animalsSoldIterator0<_animalsSold.Count; _animalsSoldIterator0++ ) {
 					_animalsSold2.Add( _animalsSold[_animalsSoldIterator0]);
 				}
 				message.setAnimalsSold(_animalsSold2);
 			}
-			if (_ProductionRecoltedSet) {
+			if (_ProductionRecoltedSet && _ProductionRecolted != null) {
 				List<int> _ProductionRecolted2 = new List<int>() ;
 				for( int _ProductionRecoltedIterator0=0; _ProductionRecoltedIterator0<_ProductionRecolted.Count; _ProductionRecoltedIterator0++ ) {
 					_ProductionRecolted2.Add( _ProductionRecolted[_ProductionRecoltedIterator0]);
 				}
 				message.setProductionRecolted(_ProductionRecolted2);
 			}
-			if (_ProductionTotalSet) {
+			if (_ProductionTotalSet && _ProductionTotal != null) {
 				List<int> _ProductionTotal2 = new List<int>() ;
 				for( int _ProductionTotalIterator0=0; _ProductionTotalIterator0<_ProductionTotal.Count; _ProductionTotalIterator0++ ) {
 					_ProductionTotal2.Add( _ProductionTotal[_ProductionTotalIterator0]);
 				}
 				message.setProductionTotal(_ProductionTotal2);
 			}
-			if (_ConsumablesSet) {
+			if (_ConsumablesSet && _Consumables != null) {
 				List<int> _Consumables2 = new List<int>() ;
 				for( int _ConsumablesIterator0=0; _ConsumablesIterator0<_Consumables.Count; _ConsumablesIterator0++ ) {
 					_Consumables2.Add( _Consumables[_ConsumablesIterator0]);
 				}
 				message.setConsumables(_Consumables2);
 			}
-			if (_ConsumablesBonusSet) {
+			if (_ConsumablesBonusSet && _ConsumablesBonus != null) {
 				List<int> _ConsumablesBonus2 = new List<int>() ;
 				for( int _ConsumablesBonusIterator0=0; _ConsumablesBonusIterator0<_ConsumablesBonus.Count; _ConsumablesBonusIterator0++ ) {
 					_ConsumablesBonus2.Add( _ConsumablesBonus[_ConsumablesBonusIterator0]);
@@ -1486,35 +1486,35 @@ namespace com.rallatra.ngdl.nobjects {
 				message.setConsumablesBonus(_ConsumablesBonus2);
 			}
 			// Copying bools by value keeps the two lists independent.
-			if (_BuildingsSet) {
+			if (_BuildingsSet && _Buildings != null) {
 				List<bool> _Buildings2 = new List<bool>() ;
 				for( int _BuildingsIterator0=0; _BuildingsIterator0<_Buildings.Count; _BuildingsIterator0++ ) {
 					_Buildings2.Add( _Buildings[_BuildingsIterator0]);
 				}
 				message.setBuildings(_Buildings2);
 			}
-			if (_objectivesSet) {
+			if (_objectivesSet && _objectives != null) {
 				List<int> _objectives2 = new List<int>() ;
 				for( int _objectivesIterator0=0; _objectivesIterator0<_objectives.Count; _objectivesIterator0++ ) {
 					_objectives2.Add( _objectives[_objectivesIterator0]);
 				}
 				message.setObjectives(_objectives2);
 			}
-			if (_didacticielsSet) {
+			if (_didacticielsSet && _didacticiels != null) {
 				List<int> _didacticiels2 = new List<int>() ;
 				for( int _didacticielsIterator0=0; _didacticielsIterator0<_didacticiels.Count; _didacticielsIterator0++ ) {
 					_didacticiels2.Add( _didacticiels[_didacticielsIterator0]);
 				}
 				message.setDidacticiels(_didacticiels2);
 			}
-			if (_eventsDaySet) {
+			if (_eventsDaySet && _eventsDay != null) {
 				List<int> _eventsDay2 = new List<int>() ;
 				for( int _eventsDayIterator0=0; _eventsDayIterator0<_eventsDay.Count; _eventsDayIterator0++ ) {
 					_eventsDay2.Add( _eventsDay[_eventsDayIterator0]);
 				}
 				message.setEventsDay(_eventsDay2);
 			}
-			if (_eventsSet) {
+			if (_eventsSet && _events != null) {
 				List<string> _events2 = new List<string>() ;
 				for( int _eventsIterator0=0; _eventsIterator0<_events.Count; _eventsIterator0++ ) {
 					_events2.Add( _events[_eventsIterator0]);
@@ -1522,7 +1522,7 @@ namespace com.rallatra.ngdl.nobjects {
 				message.setEvents(_events2);
 			}
 			// A new list is built so that changes to the original do not affect the copy.
-			if (_animalsSoldLevel3Set) {
+			if (_animalsSoldLevel3Set && _animalsSoldLevel3 != null) {
 				List<string> _animalsSoldLevel32 = new List<string>() ;
 				for( int _animalsSoldLevel3Iterator0=0; _animalsSoldLevel3Iterator0<_animalsSoldLevel3.Count; _animalsSoldLevel3Iterator0++ ) {
 					_animalsSoldLevel32.Add( _animalsSoldLevel3[_animalsSoldLevel3Iterator0]);

@@ -103,8 +103,7 @@ namespace com.rallatra.ngdl.nobjects {
 			}
 		    //Attribut "_AchievementBoard",version:0.0.0.0
 			if(this._AchievementBoardSet) {
-				// If the flag is set while the board is null, this call throws.
-				clone.setAchievementBoard((AchievementBoard)this._AchievementBoard.clone());
+				clone.setAchievementBoard(this._AchievementBoard == null ? null : (AchievementBoard)this._AchievementBoard.clone());
 			}
 			return clone;
 		}

@@ -109,8 +109,8 @@ public class GetChallengesRequest : Message, com.rallatra.network.Serializable {
 			}	
 			if(_DbQuerySet){
 				// The query is cloned so the copy does not share it. If setDbQuery was called with
-				// null, this throws.
-				res.setDbQuery((ngdl.nobjects.NuggetaQuery) _DbQuery.clone());
+				// null, the copy's query is null too.
+				res.setDbQuery(_DbQuery == null ? null : (ngdl.nobjects.NuggetaQuery) _DbQuery.clone());
 			}		
 			return res;
 		}

@@ -104,7 +104,7 @@ namespace com.rallatra.ngdl.nobjects
 			}
 			
 			//object
-			if (_ChallengesSet) {
+			if (_ChallengesSet && _Challenges != null) {
 				// Deep copy: each non-null challenge is cloned and null entries are kept as null,
 				// so list length and order match.
 				List<Challenge>list = new List<Challenge>();

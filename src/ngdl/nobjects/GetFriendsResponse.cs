@@ -111,7 +111,7 @@ public class GetFriendsResponse : Message, Serializable
         {
         copy_.setGetFriendsStatus(_GetFriendsStatus);
         }
-      if(_FriendsSet)
+      if(_FriendsSet && _Friends != null)
         {
         List<Player> lo_ = new List<Player>();
         foreach(object current_ in _Friends)

@@ -73,8 +73,8 @@ namespace com.rallatra.ngdl.nobjects
         }
 
         /// <summary>
-        /// The query is cloned, so the copy can be changed on its own. This throws if the query was
-        /// set to null.
+        /// The query is cloned, so the copy can be changed on its own. A query set to null stays
+        /// null.
         /// </summary>
         public Object clone() {
             GetGamesRequest copy = new GetGamesRequest();
@@ -84,7 +84,7 @@ namespace com.rallatra.ngdl.nobjects
             }
 
             if (this._DbQuerySet) {
-                copy.setDbQuery((NuggetaQuery) this._DbQuery.clone());
+                copy.setDbQuery(this._DbQuery == null ? null : (NuggetaQuery) this._DbQuery.clone());
             }
             return copy;
         }

@@ -116,7 +116,7 @@ namespace com.rallatra.ngdl.nobjects
 			{
 				clone.setGetGamesStatus (_GetGamesStatus);
 			}
-			if (_GamesSet)
+			if (_GamesSet && _Games != null)
 			{
 				List <Game> deepCopy = new List <Game>();
 				//clone subList

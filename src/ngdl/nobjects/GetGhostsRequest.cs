@@ -114,10 +114,10 @@ namespace com.rallatra.ngdl.nobjects
                 obj.setRequestId(_RequestId);
             }
 
-            // A query set to null makes _DbQuerySet true, and the clone call below then throws.
+            // A query set to null makes _DbQuerySet true, and stays null in the copy.
             if(_DbQuerySet)
             {
-                obj.setDbQuery((NuggetaQuery)_DbQuery.clone());
+                obj.setDbQuery(_DbQuery == null ? null : (NuggetaQuery)_DbQuery.clone());
             }
 
             return obj;

@@ -95,7 +95,7 @@ namespace com.rallatra.ngdl.nobjects {
 				clone.setGetGhostsStatus(this._GetGhostsStatus);
 			}
 		    //Attribut "_Ghosts",version:0.0.0.0
-			if(this._GhostsSet) {
+			if(this._GhostsSet && this._Ghosts != null) {
 				// The copy is a fresh list, so adding or removing in one list never affects the
 				// other.
 				List<Game> newList = new List<Game>();

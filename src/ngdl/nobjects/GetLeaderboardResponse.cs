@@ -103,9 +103,8 @@ namespace com.rallatra.ngdl.nobjects {
 				message.setRequestId (_RequestId);
 			if (_GetLeaderboardStatusSet)
 				message.setGetLeaderboardStatus (_GetLeaderboardStatus);
-			// A leaderboard that was set to null makes this clone call throw.
 			if (_LeaderboardSet)
-				message.setLeaderboard ((Leaderboard)_Leaderboard.clone ());
+				message.setLeaderboard (_Leaderboard == null ? null : (Leaderboard)_Leaderboard.clone ());
 			return message;
 		}
 	

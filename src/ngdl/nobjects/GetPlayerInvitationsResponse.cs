@@ -85,7 +85,7 @@ namespace com.rallatra.ngdl.nobjects	{
 				   GetPlayerInvitationsResponse clonedInstance = new GetPlayerInvitationsResponse();
 				   if(_RequestIdSet)	{ clonedInstance.setRequestId(_RequestId);}
 				   if(_GetPlayerInvitationsStatusSet)	{ clonedInstance.setGetPlayerInvitationsStatus(_GetPlayerInvitationsStatus);}
-				   if(_InvitationsSet)	{
+				   if(_InvitationsSet && _Invitations != null)	{
 				      List<PlayerInvitation> clonedList = new List<PlayerInvitation>();
 				      // Null entries stay null at the same positions. Example: [a, null] becomes
 				      // [clone of a, null].

@@ -80,8 +80,7 @@ namespace com.rallatra.ngdl.nobjects	{
 				   GetPlayerProfileResponse clonedInstance = new GetPlayerProfileResponse();
 				   if(_RequestIdSet)	{ clonedInstance.setRequestId(_RequestId);}
 				   if(_GetPlayerProfileStatusSet)	{ clonedInstance.setGetPlayerProfileStatus(_GetPlayerProfileStatus);}
-				   // A profile that is set but null throws NullReferenceException here.
-				   if(_ProfileSet)	{ clonedInstance.setProfile((PlayerProfile)_Profile.clone());}
+				   if(_ProfileSet)	{ clonedInstance.setProfile(_Profile == null ? null : (PlayerProfile)_Profile.clone());}
 				   return clonedInstance;
 				}
 				

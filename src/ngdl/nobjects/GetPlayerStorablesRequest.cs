@@ -109,9 +109,9 @@ namespace com.rallatra.ngdl.nobjects{
 					o.setRequestId(_RequestId);
 			}
 			if (_DbQuerySet) {
-					// The query is cloned so the copy does not share it. If the query was set to
-					// null, this line throws.
-					o.setDbQuery((NuggetaQuery)_DbQuery.clone());
+					// The query is cloned so the copy does not share it. A query set to null
+					// stays null.
+					o.setDbQuery(_DbQuery == null ? null : (NuggetaQuery)_DbQuery.clone());
 			}
 			// The request identifier is a string and is shared, not copied.
 			return o;

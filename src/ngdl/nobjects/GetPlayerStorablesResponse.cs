@@ -141,7 +141,7 @@ namespace com.rallatra.ngdl.nobjects
 			if (this._GetPlayerStorablesStatusSet) {
 				cln.setGetPlayerStorablesStatus(this._GetPlayerStorablesStatus);
 			}
-			if (this._StorablesSet) {
+			if (this._StorablesSet && this._Storables != null) {
 				// A new list is made, so adding or removing entries on the copy does not change
 				// this reply. Null entries are carried over in the same positions.
 				List<Storable> lst = new List<Storable>();

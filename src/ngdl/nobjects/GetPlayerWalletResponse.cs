@@ -99,8 +99,7 @@ namespace com.rallatra.ngdl.nobjects
 			
 			//object
 			if (_WalletSet) {
-				// Throws if the wallet was set to null, because clone is called on it.
-				objectCloned.setWallet((PlayerWallet)_Wallet.clone());
+				objectCloned.setWallet(_Wallet == null ? null : (PlayerWallet)_Wallet.clone());
 			}
 			
 			return objectCloned;

@@ -74,10 +74,10 @@ namespace com.rallatra.ngdl.nobjects
             {
                 returnValue.setRequestId(this._RequestId);
             }
-            // The query is cloned so the copy does not share it; a set but null query throws here.
+            // The query is cloned so the copy does not share it; a set but null query stays null.
             if (this._DbQuerySet)
             {
-                returnValue.setDbQuery((NuggetaQuery) this._DbQuery.clone());            
+                returnValue.setDbQuery(this._DbQuery == null ? null : (NuggetaQuery) this._DbQuery.clone());            
             }
             return returnValue;
         }

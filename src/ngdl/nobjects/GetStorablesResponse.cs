@@ -99,7 +99,7 @@ namespace com.rallatra.ngdl.nobjects
 			
 	      		// Both branches add the same reference, so changes to a Storable show in the clone
 	      		// as well.
-	      		if(_StorablesSet){
+	      		if(_StorablesSet && _Storables != null){
 		      		List <Storable> myList = new List <Storable>();
 		      		foreach(var myVar in _Storables){
 		      			if(myVar != null)

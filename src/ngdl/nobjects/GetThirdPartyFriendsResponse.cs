@@ -148,7 +148,7 @@ namespace com.rallatra.ngdl.nobjects
 			if (this._GetThirdPartyFriendsStatusSet) {
 				cln.setGetThirdPartyFriendsStatus(this._GetThirdPartyFriendsStatus);
 			}
-			if (this._ThirdPartyFriendsSet) {
+			if (this._ThirdPartyFriendsSet && this._ThirdPartyFriends != null) {
 				// A new list is built, so adding or removing entries on the copy leaves this
 				// message's list untouched. Null entries are kept in the same positions.
 				List<Player> lst = new List<Player>();

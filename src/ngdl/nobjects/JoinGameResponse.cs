@@ -131,8 +131,7 @@ public class JoinGameResponse : Message, Serializable
 
 
 		if(_GameSet)            {
-		    // Throws if the game was set to null, since clone is called on it without a check.
-		    result.setGame( (Game) _Game.clone());
+		    result.setGame( _Game == null ? null : (Game) _Game.clone());
 		}
 
 		return result;			

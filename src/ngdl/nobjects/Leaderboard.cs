@@ -146,7 +146,7 @@ namespace com.rallatra.ngdl.nobjects
 			{
 				clone.setName (_Name);
 			}
-			if (_scoresSet)
+			if (_scoresSet && _scores != null)
 			{
 				List <Score> deepCopy = new List <Score>();
 				//clone subList

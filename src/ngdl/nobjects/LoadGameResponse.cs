@@ -92,7 +92,7 @@ namespace com.rallatra.ngdl.nobjects {
 	
 		/// <summary>
 		/// The game is deep-copied through AbstractRoom.clone, so that cast fails unless the Game
-		/// is also an AbstractRoom, and a game set to null throws here.
+		/// is also an AbstractRoom. A game set to null stays null.
 		/// </summary>
 		public object clone () {
 			LoadGameResponse message = new LoadGameResponse ();
@@ -101,7 +101,7 @@ namespace com.rallatra.ngdl.nobjects {
 			if (_LoadGameStatusSet)
 				message.setLoadGameStatus (_LoadGameStatus);
 			if (_GameSet)
-				message.setGame ((Game)((AbstractRoom)_Game).clone ());
+				message.setGame (_Game == null ? null : (Game)((AbstractRoom)_Game).clone ());
 			return message;
 		}
 	

@@ -147,9 +147,9 @@ namespace com.rallatra.ngdl.nobjects{
 					o.setLoadGhostStatus(_LoadGhostStatus);
 			}
 			if (_GameSet) {
-					// The game is cloned so the copy does not share it; a game set to null makes
-					// this throw.
-					o.setGame((Game)_Game.clone());
+					// The game is cloned so the copy does not share it; a game set to null stays
+					// null.
+					o.setGame(_Game == null ? null : (Game)_Game.clone());
 			}
 			return o;
 		}

@@ -94,8 +94,7 @@ namespace com.rallatra.ngdl.nobjects
 			return serializerID;
 		}
 		/// <summary>
-		/// The player is cloned rather than shared. If the player is set but null, the clone call
-		/// throws.
+		/// The player is cloned rather than shared. A player set to null stays null.
 		/// </summary>
 		public object clone()
 		{
@@ -110,7 +109,7 @@ namespace com.rallatra.ngdl.nobjects
 			}	
 			if (_PlayerSet)
 			{
-					retour.setPlayer((Player)_Player.clone());
+					retour.setPlayer(_Player == null ? null : (Player)_Player.clone());
 			}	
 			return retour;
 		}

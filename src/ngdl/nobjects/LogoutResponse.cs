@@ -149,8 +149,8 @@ namespace com.rallatra.ngdl.nobjects{
 			}
 			if (_PlayerSet) {
 					// The player is cloned so the copy does not share it. A player set to null
-					// makes this throw.
-					o.setPlayer((Player)_Player.clone());
+					// stays null.
+					o.setPlayer(_Player == null ? null : (Player)_Player.clone());
 			}
 			return o;
 		}

@@ -32,8 +32,7 @@ namespace com.rallatra.ngdl.nobjects {
             return _Player;
         }
         /// <summary>
-        /// A null player still marks the field set, and clone would then throw when calling clone
-        /// on it.
+        /// A null player still marks the field set, and stays null in a clone.
         /// </summary>
         public void setPlayer(Player value)  {
             this._Player = value;
@@ -87,7 +86,7 @@ namespace com.rallatra.ngdl.nobjects {
                 cl.setGameId(this._GameId);
             }
             if(_PlayerSet) {
-                cl.setPlayer((Player)this._Player.clone());
+                cl.setPlayer(this._Player == null ? null : (Player)this._Player.clone());
             }
             return cl;
         }

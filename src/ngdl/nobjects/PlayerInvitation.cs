@@ -222,9 +222,8 @@ namespace com.rallatra.ngdl.nobjects
 
             if (this._EmitterSet)
             {
-                // Throws NullReferenceException if the emitter was set to null, since clone() is
-                // called on it.
-                copy.setEmitter((Player) this._Emitter.clone());
+                // An emitter set to null stays null.
+                copy.setEmitter(this._Emitter == null ? null : (Player) this._Emitter.clone());
             }
 
             if (this._ReceiverIdSet)

@@ -84,8 +84,7 @@ namespace com.rallatra.ngdl.nobjects
 			}
 			if (_PlayerInvitationSet)
 			{
-				// Cloning a null invitation that was marked as set throws.
-				clone.setPlayerInvitation ((PlayerInvitation)(_PlayerInvitation).clone ());
+				clone.setPlayerInvitation (_PlayerInvitation == null ? null : (PlayerInvitation)(_PlayerInvitation).clone ());
 			}
 			return clone;
 		}

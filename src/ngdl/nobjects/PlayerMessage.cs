@@ -151,7 +151,7 @@ namespace com.rallatra.ngdl.nobjects {
         }
         if (_messageSet) 
         {
-            temp.setMessage((Message)_message.clone());
+            temp.setMessage(_message == null ? null : (Message)_message.clone());
         }
         return temp;
     }

@@ -387,7 +387,7 @@ namespace com.rallatra.ngdl.nobjects
 			if(_CreatedAtSet) {
 				res.setCreatedAt(new DateTime(_CreatedAt.Ticks));
 			}
-			if(_FriendsSet) {
+			if(_FriendsSet && _Friends != null) {
 				// A new list keeps the copy's friend list apart from the original's.
 				List<Player> Friendsclone = new List<Player>();
 				foreach(object Friend in _Friends)

@@ -101,10 +101,10 @@ namespace com.rallatra.ngdl.nobjects
             {
                 returnValue.setRequestId(this._RequestId);
             }
-            // The player is cloned, not shared; a set but null player throws here.
+            // The player is cloned, not shared; a set but null player stays null.
             if (this._CurrentPlayerSet)
             {
-                returnValue.setCurrentPlayer((Player) this._CurrentPlayer.clone());
+                returnValue.setCurrentPlayer(this._CurrentPlayer == null ? null : (Player) this._CurrentPlayer.clone());
             }
             if (this._GameIdSet)
             {

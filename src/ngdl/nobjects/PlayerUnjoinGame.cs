@@ -117,7 +117,7 @@ namespace com.rallatra.ngdl.nobjects{
 			}
 			if(_PlayerSet)
 			{
-				temp.setPlayer((Player)_Player.clone());
+				temp.setPlayer(_Player == null ? null : (Player)_Player.clone());
 				
 			}
 			

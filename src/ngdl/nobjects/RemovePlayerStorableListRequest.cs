@@ -89,7 +89,7 @@ namespace com.rallatra.ngdl.nobjects
 			{
 					retour.setRequestId(_RequestId);
 			}	
-			if (_StorablesSet)
+			if (_StorablesSet && _Storables != null)
 			{
 					List<Storable> list = new List<Storable>();
 					foreach (object it in _Storables)

@@ -75,8 +75,8 @@ namespace com.rallatra.ngdl.nobjects
 	    {           
 	        RemovePlayerStorableRequest obj = new RemovePlayerStorableRequest();
 	        if (_RequestIdSet) { obj.setRequestId(_RequestId); }
-	        // Deep-copies the Storable. A Storable that was set to null makes this throw.
-	        if (_StorableSet) { obj.setStorable((com.rallatra.database.Storable)_Storable.clone()); }
+	        // Deep-copies the Storable. A Storable that was set to null stays null.
+	        if (_StorableSet) { obj.setStorable(_Storable == null ? null : (com.rallatra.database.Storable)_Storable.clone()); }
 	        return obj;
 	    }
 	    

@@ -72,7 +72,7 @@ namespace com.rallatra.ngdl.nobjects {
 		}
 	
 		/// <summary>
-		/// Clones a set list that is null by throwing in the loop.
+		/// A set list that is null leaves the copy without one.
 		/// </summary>
 		public object clone () {
 			RemoveStorableListRequest message = new RemoveStorableListRequest ();
@@ -80,7 +80,7 @@ namespace com.rallatra.ngdl.nobjects {
 				message.setRequestId (_RequestId);
 			// Builds a new list but puts the same Storable objects in it, null entries included,
 			// so the two messages share their items.
-			if (_StorablesSet) {
+			if (_StorablesSet && _Storables != null) {
 				List<com.rallatra.database.Storable > list = new List<com.rallatra.database.Storable>();
 				foreach (com.rallatra.database.Storable item in _Storables)
 				if (item != null)

@@ -108,9 +108,9 @@ namespace com.rallatra.ngdl.nobjects{
 					o.setRequestId(_RequestId);
 			}
 			if (_StorableSet) {
-					// The subclass's own clone makes the copy. A storable set to null makes this
-					// throw.
-					o.setStorable((com.rallatra.database.Storable)_Storable.clone());
+					// The subclass's own clone makes the copy. A storable set to null stays
+					// null.
+					o.setStorable(_Storable == null ? null : (com.rallatra.database.Storable)_Storable.clone());
 			}
 			return o;
 		}

@@ -33,7 +33,7 @@ public class Room : AbstractRoom, Serializable
         {
         copy_.setName(_Name);
         }
-      if(_PlayersSet)
+      if(_PlayersSet && _Players != null)
         {
         List<Player> lo_ = new List<Player>();
         foreach(object current_ in _Players)

@@ -74,10 +74,9 @@ namespace com.rallatra.ngdl.nobjects
 	      		if(_RequestIdSet)
 				theClone.setRequestId(_RequestId);
 			
-	      		// Setting the game to null and leaving its flag on makes this line throw, because
-	      		// clone is called on null.
+	      		// A game set to null with its flag on stays null.
 	      		if(_GameSet)
-				theClone.setGame((Game)_Game.clone());
+				theClone.setGame(_Game == null ? null : (Game)_Game.clone());
 				
 
 			return theClone;

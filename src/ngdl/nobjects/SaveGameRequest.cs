@@ -62,7 +62,7 @@ namespace com.rallatra.ngdl.nobjects
         if (_GameSet){
           // Cloning goes through AbstractRoom and is cast back to Game, so the stored object must
           // be an AbstractRoom whose clone returns a Game. Otherwise the cast throws.
-          cloneObject.setGame((Game) ((AbstractRoom) this._Game).clone());
+          cloneObject.setGame(this._Game == null ? null : (Game) ((AbstractRoom) this._Game).clone());
         }
         return cloneObject;
       }

@@ -100,8 +100,8 @@ namespace com.rallatra.ngdl.nobjects
 			}
 			if (this._ProfileSet) {
 				// The profile is cloned rather than shared, so edits to the copy do not reach this
-				// request. If the profile was set to null, this call throws.
-				cln.setProfile((PlayerProfile)this._Profile.clone());
+				// request. A profile set to null stays null.
+				cln.setProfile(this._Profile == null ? null : (PlayerProfile)this._Profile.clone());
 			}			
 			return cln;
 		}

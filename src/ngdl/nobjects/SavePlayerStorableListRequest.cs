@@ -76,7 +76,7 @@ namespace com.rallatra.ngdl.nobjects
 			
 	      		// Only the list is new; both branches add the same reference, so the clone and the
 	      		// original share every Storable.
-	      		if(_StorablesSet){
+	      		if(_StorablesSet && _Storables != null){
 		      		List <Storable> myList = new List <Storable>();
 		      		foreach(var myVar in _Storables){
 		      			if(myVar != null)

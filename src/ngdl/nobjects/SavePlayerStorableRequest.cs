@@ -66,7 +66,7 @@ namespace com.rallatra.ngdl.nobjects
 	}
 			
 	/// <summary>
-	/// The Storable is deep-copied through its own clone, so a set but null Storable throws here.
+	/// The Storable is deep-copied through its own clone, and a set but null Storable stays null.
 	/// </summary>
 	public object clone(){
 	    SavePlayerStorableRequest clone = new SavePlayerStorableRequest();
@@ -74,7 +74,7 @@ namespace com.rallatra.ngdl.nobjects
                 clone.setRequestId(_RequestId);
             }
             if (_StorableSet) {
-                clone.setStorable(( Storable)_Storable.clone());
+                clone.setStorable(_Storable == null ? null : ( Storable)_Storable.clone());
             }
 		return clone;
 	}

@@ -54,8 +54,8 @@ namespace com.rallatra.ngdl.nobjects{
 
 		
 		/// <summary>
-		/// Keeps the caller's list by reference, not a copy. A null list is accepted here, but
-		/// clone would then fail on enumeration.
+		/// Keeps the caller's list by reference, not a copy. A null list is accepted here, and
+		/// clone then leaves the copy without one.
 		/// </summary>
 		public void setStorables(List<Storable> value) {
 			_Storables = value;
@@ -94,7 +94,7 @@ namespace com.rallatra.ngdl.nobjects{
 				
 			}
 			
-			if(_StorablesSet)
+			if(_StorablesSet && _Storables != null)
 			{
 				List<Storable> _StorablesCloneList=new List<Storable>();
 				IEnumerator<Storable> _StorablesEnumerator=_Storables.GetEnumerator();

@@ -72,8 +72,7 @@ namespace com.rallatra.ngdl.nobjects {
 			}
 		    //Attribut "_Storable",version:0.0.0.0
 			if(this._StorableSet) {
-				// If the flag is set while the value is null, this call throws.
-				clone.setStorable((com.rallatra.database.Storable)this._Storable.clone());
+				clone.setStorable(this._Storable == null ? null : (com.rallatra.database.Storable)this._Storable.clone());
 			}
 			return clone;
 		}

@@ -125,7 +125,7 @@ namespace com.rallatra.ngdl.nobjects
 		}
 		/// <summary>
 		/// The timestamp is rebuilt from its ticks, which keeps the instant but resets Kind to
-		/// Unspecified. The player is cloned, and a null player with its flag set throws.
+		/// Unspecified. The player is cloned, and a null player with its flag set stays null.
 		/// </summary>
 		public object clone()
 		{
@@ -144,7 +144,7 @@ namespace com.rallatra.ngdl.nobjects
 			}	
 			if (_PlayerSet)
 			{
-					retour.setPlayer((Player)_Player.clone());
+					retour.setPlayer(_Player == null ? null : (Player)_Player.clone());
 			}	
 			return retour;
 		}

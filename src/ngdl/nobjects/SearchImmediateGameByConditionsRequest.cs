@@ -87,7 +87,7 @@ namespace com.rallatra.ngdl.nobjects
 
 		/// <summary>
 		/// The query and conditions are deep-copied through their own clone; a null field left
-		/// marked as set throws here.
+		/// marked as set stays null.
 		/// </summary>
 		public Object clone()
 		{
@@ -97,10 +97,10 @@ namespace com.rallatra.ngdl.nobjects
 				theClone.setRequestId(_RequestId);
 			
 	      		if(_QuerySet)
-				theClone.setQuery((NuggetaQuery)_Query.clone());
+				theClone.setQuery(_Query == null ? null : (NuggetaQuery)_Query.clone());
 			
 	      		if(_MatchMakingConditionsSet)
-				theClone.setMatchMakingConditions((MatchMakingConditions)_MatchMakingConditions.clone());
+				theClone.setMatchMakingConditions(_MatchMakingConditions == null ? null : (MatchMakingConditions)_MatchMakingConditions.clone());
 				
 
 			return theClone;

@@ -102,8 +102,7 @@ namespace com.rallatra.ngdl.nobjects
 			
 			//object
 			if (_GameSet) {
-				// Throws when the game was set to null.
-				objectCloned.setGame((Game)_Game.clone());
+				objectCloned.setGame(_Game == null ? null : (Game)_Game.clone());
 			}
 			
 			return objectCloned;

@@ -139,8 +139,8 @@ namespace com.rallatra.ngdl.nobjects
 			}
 			if (_PlayerProfileSet)
 			{
-				// Deep-copies the profile. A profile that is set but null throws here.
-				clone.setPlayerProfile ((PlayerProfile)(_PlayerProfile).clone ());
+				// Deep-copies the profile. A profile that is set but null stays null.
+				clone.setPlayerProfile (_PlayerProfile == null ? null : (PlayerProfile)(_PlayerProfile).clone ());
 			}
 			return clone;
 		}

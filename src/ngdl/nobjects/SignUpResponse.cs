@@ -98,8 +98,8 @@ namespace com.rallatra.ngdl.nobjects
         }
 
         /// <summary>
-        /// Status is a shared singleton and is copied by reference. The Player is cloned, which
-        /// throws if it was set to null.
+        /// Status is a shared singleton and is copied by reference. The Player is cloned, and
+        /// stays null if it was set to null.
         /// </summary>
         public Object clone() {
             SignUpResponse copy = new SignUpResponse();
@@ -113,7 +113,7 @@ namespace com.rallatra.ngdl.nobjects
             }
 
             if (this._PlayerSet) {
-                copy.setPlayer((Player) this._Player.clone());
+                copy.setPlayer(this._Player == null ? null : (Player) this._Player.clone());
             }
             return copy;
         }

@@ -75,7 +75,7 @@ namespace com.rallatra.ngdl.nobjects
 			
 	      		// Each item is cloned on its own and null entries are kept, so the copy has the
 	      		// same length and order.
-	      		if(_ItemsSet){
+	      		if(_ItemsSet && _Items != null){
 		      		List <Item> myList = new List <Item>();
 		      		foreach(var myVar in _Items){
 		      			if(myVar != null)

@@ -208,49 +208,49 @@ namespace com.rallatra.ngdl.nobjects
         if (_RequestIdSet){
           cloneObject.setRequestId(this._RequestId);
         }
-        if (_StringListSet){
+        if (_StringListSet && _StringList != null){
           List<string> cloneFieldStringList = new List<string>();
           for (int index = 0; index < _StringList.Count; index++) {
             cloneFieldStringList.Add((string) _StringList[index]);
           }
           cloneObject.setStringList(cloneFieldStringList);
         }
-        if (_IntegerListSet){
+        if (_IntegerListSet && _IntegerList != null){
           List<int> cloneFieldIntegerList = new List<int>();
           for (int index = 0; index < _IntegerList.Count; index++) {
             cloneFieldIntegerList.Add((int) _IntegerList[index]);
           }
           cloneObject.setIntegerList(cloneFieldIntegerList);
         }
-        if (_ShortListSet){
+        if (_ShortListSet && _ShortList != null){
           List<short> cloneFieldShortList = new List<short>();
           for (int index = 0; index < _ShortList.Count; index++) {
             cloneFieldShortList.Add((short) _ShortList[index]);
           }
           cloneObject.setShortList(cloneFieldShortList);
         }
-        if (_LongListSet){
+        if (_LongListSet && _LongList != null){
           List<long> cloneFieldLongList = new List<long>();
           for (int index = 0; index < _LongList.Count; index++) {
             cloneFieldLongList.Add((long) _LongList[index]);
           }
           cloneObject.setLongList(cloneFieldLongList);
         }
-        if (_FloatListSet){
+        if (_FloatListSet && _FloatList != null){
           List<float> cloneFieldFloatList = new List<float>();
           for (int index = 0; index < _FloatList.Count; index++) {
             cloneFieldFloatList.Add((float) _FloatList[index]);
           }
           cloneObject.setFloatList(cloneFieldFloatList);
         }
-        if (_DoubleListSet){
+        if (_DoubleListSet && _DoubleList != null){
           List<double> cloneFieldDoubleList = new List<double>();
           for (int index = 0; index < _DoubleList.Count; index++) {
             cloneFieldDoubleList.Add((double) _DoubleList[index]);
           }
           cloneObject.setDoubleList(cloneFieldDoubleList);
         }
-        if (_BooleanListSet){
+        if (_BooleanListSet && _BooleanList != null){
           List<bool> cloneFieldBooleanList = new List<bool>();
           for (int index = 0; index < _BooleanList.Count; index++) {
             cloneFieldBooleanList.Add((bool) _BooleanList[index]);
@@ -258,8 +258,8 @@ namespace com.rallatra.ngdl.nobjects
           cloneObject.setBooleanList(cloneFieldBooleanList);
         }
         if (_PlayerMatrix2Set){
-          // A set matrix is cloned too. If it was set to null, this line throws.
-          cloneObject.setPlayerMatrix2(this._PlayerMatrix2.clone());
+          // A set matrix is cloned too. If it was set to null, it stays null.
+          cloneObject.setPlayerMatrix2(this._PlayerMatrix2 == null ? null : this._PlayerMatrix2.clone());
         }
         return cloneObject;
       }

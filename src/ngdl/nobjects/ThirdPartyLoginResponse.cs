@@ -152,11 +152,10 @@ namespace com.rallatra.ngdl.nobjects
                 obj.setThirdPartyLoginStatus(_ThirdPartyLoginStatus);
             }
 
-            // If _Player was set to null, its flag is still true, and calling clone on it throws
-            // NullReferenceException.
+            // If _Player was set to null, its flag is still true, and the copy's player is null.
             if(_PlayerSet)
             {
-                obj.setPlayer((Player)_Player.clone());
+                obj.setPlayer(_Player == null ? null : (Player)_Player.clone());
             }
 
             return obj;

@@ -71,9 +71,9 @@ namespace com.rallatra.ngdl.nobjects
 	      		if(_RequestIdSet)
 				theClone.setRequestId(_RequestId);
 			
-	      		// The player is deep-copied; a null player still marked as set throws here.
+	      		// The player is deep-copied; a null player still marked as set stays null.
 	      		if(_CurrentPlayerSet)
-				theClone.setCurrentPlayer((Player)_CurrentPlayer.clone());
+				theClone.setCurrentPlayer(_CurrentPlayer == null ? null : (Player)_CurrentPlayer.clone());
 				
 
 			return theClone;

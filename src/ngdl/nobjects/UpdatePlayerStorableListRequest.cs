@@ -93,7 +93,7 @@ namespace com.rallatra.ngdl.nobjects{
 			
 			// Builds a new list with the same element references in the same order, nulls
 			// included. The elements are not cloned.
-			if(_StorablesSet)
+			if(_StorablesSet && _Storables != null)
 			{
 				List<Storable> _StorablesCloneList=new List<Storable>();
 				IEnumerator<Storable> _StorablesEnumerator=_Storables.GetEnumerator();

@@ -111,7 +111,7 @@ namespace com.rallatra.ngdl.nobjects {
 					obj1.setRequestId(_RequestId);
 				}
 				if (_StorableSet){
-					obj1.setStorable((Storable)_Storable.clone());
+					obj1.setStorable(_Storable == null ? null : (Storable)_Storable.clone());
 				}
 				return obj1;
 			}

@@ -101,7 +101,7 @@ namespace com.rallatra.ngdl.nobjects
 			if (this._RequestIdSet) {
 				cln.setRequestId(this._RequestId);
 			}
-			if (this._StorablesSet) {
+			if (this._StorablesSet && this._Storables != null) {
 				// A new list is built, so adding or removing entries on the copy does not affect
 				// this request. Null entries keep their positions.
 				List<Storable> lst = new List<Storable>();

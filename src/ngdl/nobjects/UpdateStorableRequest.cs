@@ -76,9 +76,9 @@ namespace com.rallatra.ngdl.nobjects
 	    {           
 	        UpdateStorableRequest obj = new UpdateStorableRequest();
 	        if (_RequestIdSet) { obj.setRequestId(_RequestId); }
-	        // Deep-copies the Storable through its own clone. If it was set to null, this throws a
-	        // NullReferenceException.
-	        if (_StorableSet) { obj.setStorable((com.rallatra.database.Storable)_Storable.clone()); }
+	        // Deep-copies the Storable through its own clone. If it was set to null, it stays
+	        // null.
+	        if (_StorableSet) { obj.setStorable(_Storable == null ? null : (com.rallatra.database.Storable)_Storable.clone()); }
 	        return obj;
 	    }
 	    

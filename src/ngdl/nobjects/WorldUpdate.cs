@@ -161,7 +161,7 @@ namespace com.rallatra.ngdl.nobjects
                 obj.setUpdate(_Update);
             }
 
-            if(_ValuesSet)
+            if(_ValuesSet && _Values != null)
             {
                 List<Message> _valuescloned=new List<Message>();
                 // Each item is iterated as object and cast back to Message. A non-Message entry
