@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using com.rallatra.impl.network.plug;
 using com.rallatra.network;
 using com.rallatra.network.plug;
@@ -63,6 +65,35 @@ namespace Rallatra.Tests
 				reader.onStrData(net.prepareStrPacket(sent));
 				return Assert.Single(received);
 			}, new StringGameSerializerFactory());
+		}
+
+		[Fact]
+		public void everyObjectClonesToAnEqualCopyAlsoWithFieldsSetToNull()
+		{
+			var failures = new List<string>();
+			var types = typeof(com.rallatra.RallatraPlug).Assembly.GetTypes()
+				.Where(t => t.IsClass && !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null && t.GetMethod("clone", Type.EmptyTypes) != null);
+			foreach (Type type in types)
+			{
+				MethodInfo clone = type.GetMethod("clone", Type.EmptyTypes);
+				try
+				{
+					object filled = new MessageFiller().fill(type, 0);
+					MessageFiller.assertSame(filled, clone.Invoke(filled, null), type.Name);
+					foreach (MethodInfo setter in type.GetMethods().Where(m => m.Name.StartsWith("set") && m.GetParameters().Length == 1 && !m.GetParameters()[0].ParameterType.IsValueType))
+					{
+						object withNull = new MessageFiller().fill(type, 0);
+						setter.Invoke(withNull, new object[] { null });
+						clone.Invoke(withNull, null);
+					}
+				}
+				catch (Exception e)
+				{
+					failures.Add(type.Name + ": " + (e.InnerException ?? e).Message);
+				}
+			}
+			Assert.True(types.Count() > 100);
+			Assert.True(failures.Count == 0, string.Join("\n", failures));
 		}
 	}
 }
