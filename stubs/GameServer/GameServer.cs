@@ -69,11 +69,16 @@ namespace com.rallatra.stubs
 				client.send(message);
 		}
 
-		/// <summary>For tests: closes every client connection.</summary>
-		public void dropConnections()
+		/// <summary>For tests: closes every client connection, or resets the TCP ones if asked.</summary>
+		public void dropConnections(bool reset = false)
 		{
 			foreach (Peer client in clientList())
-				client.close();
+			{
+				if (reset && client is Client tcpClient)
+					tcpClient.reset();
+				else
+					client.close();
+			}
 		}
 
 		private List<Peer> clientList()
@@ -244,6 +249,12 @@ namespace com.rallatra.stubs
 				{
 					close();
 				}
+			}
+
+			public void reset()
+			{
+				server.removeClient(this);
+				tcp.Client.Close(0);
 			}
 
 			public void close()

@@ -102,13 +102,15 @@ namespace Rallatra.Tests
 			Assert.Empty(recorded<ConnectionWarning>());
 		}
 
-		[Fact]
-		public void aLostLinkIsInterruptedThenResumedWithABalanceHandshake()
+		[Theory]
+		[InlineData(false)]
+		[InlineData(true)]
+		public void aLostOrResetLinkIsInterruptedThenResumedWithABalanceHandshake(bool reset)
 		{
 			readyPlug(address(server));
 			waitFor<ConnectionReady>();
 			server.setAnswer(typeof(Handshake), recordAndAnswer);
-			server.dropConnections();
+			server.dropConnections(reset);
 			waitFor<ConnectionInterrupted>();
 			waitFor<ConnectionResumed>();
 			Assert.Equal(HandshakeState.BALANCE, recorded<Handshake>().Single().getReason());
