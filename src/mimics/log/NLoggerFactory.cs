@@ -19,7 +19,7 @@ namespace com.rallatra.mimics.log{
 		public static NLogger getLogger(String className){
 
 			// The class name is not used, so every caller gets a new logger of the same type.
-			return new NLoggerIlmpl();
+			return new NLoggerImpl();
 		}
 	}
 }

@@ -7,9 +7,9 @@ namespace com.rallatra.mimics.log
     /// Every level, including error and warn, goes through Debug.Log, so Unity shows them all at
     /// the same severity.
     /// </summary>
-    public class NLoggerIlmpl : NLogger
+    public class NLoggerImpl : NLogger
     {
-        public NLoggerIlmpl()
+        public NLoggerImpl()
         {
         }
 
