@@ -23,7 +23,7 @@ public class StringBuilder
     {
         builder.Append(s);
     }
-    public int length1()
+    public int length()
     {
         return builder.Length;
     }

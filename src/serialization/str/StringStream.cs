@@ -29,7 +29,7 @@ namespace com.rallatra.serialization.str {
 
 		public void append(String s) {
 			this.str.appendString(s);
-			_position = this.str.length1();
+			_position = this.str.length();
 		}
 
 		public override String ToString() {
@@ -41,7 +41,7 @@ namespace com.rallatra.serialization.str {
 		}
 
 		public int limit() {
-			return this.str.length1();
+			return this.str.length();
 		}
 
 		public void skip(int n) {
@@ -67,13 +67,13 @@ namespace com.rallatra.serialization.str {
 			tmpStr.appendString(tmpLength);
             tmpStr.appendString(strValue);
 
-			tmpStr.appendString(str.substring(position, str.length1()));
+			tmpStr.appendString(str.substring(position, str.length()));
 
 			this.str = tmpStr;
 
 			// After an insert, both the position and the limit move to the end of the whole text.
-			_position = tmpStr.length1();
-			_limit = tmpStr.length1();
+			_position = tmpStr.length();
+			_limit = tmpStr.length();
 		}
 
 		/// <summary>
