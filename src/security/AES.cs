@@ -78,7 +78,7 @@ public class AES {
 	 }
 
 	 private Byte2DArray AddRoundKey (Byte2DArray state, Byte2DArray w, int round) {
-		 Byte2DArray tmp = new Byte2DArray (state.getRowCount (), state.getColunmSize ());
+		 Byte2DArray tmp = new Byte2DArray (state.getRowCount (), state.getColumnSize ());
 		 for (int i = 0; i < Nb; i++) {
 			 for (int j = 0; j < 4; j++) {
 				 tmp.set (j, i, (byte)(state.get (j, i) ^ w.get (round * Nb + i, j)));
@@ -88,7 +88,7 @@ public class AES {
 	 }
 	 
 	 private Byte2DArray SubBytes (Byte2DArray state) {
-		 Byte2DArray tmp = new Byte2DArray (state.getRowCount (), state.getColunmSize ());
+		 Byte2DArray tmp = new Byte2DArray (state.getRowCount (), state.getColumnSize ());
 		 for (int row = 0; row < 4; row++) {
 			 for (int col = 0; col < Nb; col++) {
 				 tmp.set (row, col, (byte)(sbox [state.get (row, col) & 0xFF] & 0xFF));

@@ -52,7 +52,7 @@ namespace com.rallatra.security {
     public int getRowCount(){
       return this.rowCount;
     }
-    public int getColunmSize(){
+    public int getColumnSize(){
       return this.colunmSize;
     }
   }
