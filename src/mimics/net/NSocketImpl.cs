@@ -43,17 +43,17 @@ namespace com.rallatra.mimics.net
           openWebSocket(url);
           return;
         }
-        IPAddress adress = null;
+        IPAddress address = null;
         SocketAsyncEventArgs e =  new SocketAsyncEventArgs();
         try
         {
           // host must be a literal IP address. A host name fails to parse and ends in
           // connectionFailHandler.
-          adress = IPAddress.Parse(host);
+          address = IPAddress.Parse(host);
 
-          sock = new Socket(adress.AddressFamily,SocketType.Stream,ProtocolType.Tcp);
+          sock = new Socket(address.AddressFamily,SocketType.Stream,ProtocolType.Tcp);
           e.Completed += OnConnection;
-          e.RemoteEndPoint = new IPEndPoint(adress, port);
+          e.RemoteEndPoint = new IPEndPoint(address, port);
           e.UserToken = sock;
           //try to connect asynchronously
           if (!sock.ConnectAsync(e)) {

@@ -25,16 +25,16 @@ namespace com.rallatra.serialization.binary
             // The int read here is discarded before the dimensions; it is read only to move the
             // stream past it.
             stream.getInt();
-            short size1 = stream.getShort();
-            short size2 = stream.getShort();
+            short rowCount = stream.getShort();
+            short columnCount = stream.getShort();
 
-            var result = new NMatrix2(size1, size2);
-            // Items are read as one flat run of size1 * size2 objects, for example 3 by 4 gives 12
-            // reads.
-            int totalSize = size1 * size2;
-            for (var index2 = 0; index2 < totalSize; index2++)
+            var result = new NMatrix2(rowCount, columnCount);
+            // Items are read as one flat run of rowCount * columnCount objects, for example 3 by 4
+            // gives 12 reads.
+            int totalSize = rowCount * columnCount;
+            for (var index = 0; index < totalSize; index++)
             {
-                result.setItem(readObject(factory, stream), (short)(index2 / size2), (short)(index2 % size2));
+                result.setItem(readObject(factory, stream), (short)(index / columnCount), (short)(index % columnCount));
             }
             return result;
         }

@@ -15,14 +15,14 @@ namespace com.rallatra.serialization.str
         public static String pad(String stream, int padCount)
         {
 			int count = stream.Length;
-			string news= stream;
-			int count2;
-			for (count2 = count; count2 < padCount; count2++) 
+			string padded= stream;
+			int length;
+			for (length = count; length < padCount; length++) 
 			{
-				news = "0"+news;
+				padded = "0"+padded;
 			}
 			
-			return news;
+			return padded;
         }
     }
 }
