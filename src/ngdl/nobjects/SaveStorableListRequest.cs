@@ -101,7 +101,7 @@ namespace com.rallatra.ngdl.nobjects{
 				while(_StorablesEnumerator.MoveNext()) {
 					object _Storables_obj=(Storable)_StorablesEnumerator.Current;
 					if(_Storables_obj!=null) {
-						_StorablesCloneList.Add((Storable)((Storable)_Storables_obj));
+						_StorablesCloneList.Add((Storable)_Storables_obj);
 					} else {
 						_StorablesCloneList.Add((Storable)_Storables_obj);
 					}
