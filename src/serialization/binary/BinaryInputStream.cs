@@ -404,8 +404,8 @@ namespace com.rallatra.serialization.binary
             }
             if (type == SerializationTypes.STRING)
             {
-                var size = stream.getShort();
-                stream.skip(size);
+                // getString reads the two-byte length and then that many bytes.
+                stream.getString();
                 return;
             }
             if (type == SerializationTypes.OBJECT)
