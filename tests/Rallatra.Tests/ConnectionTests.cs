@@ -135,26 +135,40 @@ namespace Rallatra.Tests
 			RallatraPlug plug = readyPlug(address(server));
 			plug.addJoinGameResponseHandler(record);
 			waitFor<ConnectionReady>();
-			var slave = newServer();
-			slave.setAnswer(typeof(Handshake), m =>
+			// Two links opened at once each get their own handshake and carry their own game.
+			var slaves = new[] { newServer(), newServer() };
+			var handshakes = new int[2];
+			var gameIds = new string[2];
+			for (int s = 0; s < 2; s++)
 			{
-				record(m);
-				Game game = new Game();
-				game.setId("g1");
-				JoinGameResponse joined = new JoinGameResponse();
-				joined.setGame(game);
-				return joined;
-			});
-			slave.setAnswer(typeof(GameMessageWrapper), m => { record(m); return null; });
-			OpenConnection open = new OpenConnection();
-			open.setIpAddress("127.0.0.1");
-			open.setTcpPort(slave.getPort());
-			server.sendToAll(open);
-			waitFor<JoinGameResponse>();
-			Assert.Equal(HandshakeState.OPEN_SLAVE_CONNECTION, recorded<Handshake>().Single().getReason());
+				int index = s;
+				slaves[s].setAnswer(typeof(Handshake), m =>
+				{
+					record(m);
+					Interlocked.Increment(ref handshakes[index]);
+					Game game = new Game();
+					game.setId("g" + (index + 1));
+					JoinGameResponse joined = new JoinGameResponse();
+					joined.setGame(game);
+					return joined;
+				});
+				slaves[s].setAnswer(typeof(GameMessageWrapper), m => { gameIds[index] = ((GameMessageWrapper)m).getGameId(); return null; });
+			}
+			foreach (var slave in slaves)
+			{
+				OpenConnection open = new OpenConnection();
+				open.setIpAddress("127.0.0.1");
+				open.setTcpPort(slave.getPort());
+				server.sendToAll(open);
+			}
+			waitFor<JoinGameResponse>(2);
+			Assert.All(recorded<Handshake>(), h => Assert.Equal(HandshakeState.OPEN_SLAVE_CONNECTION, h.getReason()));
+			Assert.Equal(new[] { 1, 1 }, handshakes);
 
 			plug.sendGameMessage(new Animal(), "g1");
-			Assert.Equal("g1", waitFor<GameMessageWrapper>().getGameId());
+			plug.sendGameMessage(new Animal(), "g2");
+			waitUntil(() => gameIds[0] != null && gameIds[1] != null);
+			Assert.Equal(new[] { "g1", "g2" }, gameIds);
 		}
 
 		[Fact]

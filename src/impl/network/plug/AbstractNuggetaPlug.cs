@@ -206,7 +206,7 @@ namespace com.rallatra.impl.network.plug
                 string url = ip + ":" + port;
 
                 string mrIPAddress = "";
-                slaveConnectionManager = new SlaveConnectionManager("gs-plug-slave-" + mrIPAddress, mrIPAddress);
+                SlaveConnectionManager slaveConnectionManager = new SlaveConnectionManager("gs-plug-slave-" + mrIPAddress, mrIPAddress);
 
                 slaveConnectionManager.addConnectionReady(new ConnectionReadyListener(() =>
                 {
