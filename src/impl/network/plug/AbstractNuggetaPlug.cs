@@ -25,7 +25,6 @@ namespace com.rallatra.impl.network.plug
         protected NLogger logger = NLoggerFactory.getLogger("AbstractNuggetaPlug");
         protected GameDispatcher gameDispatcher = new GameDispatcher();
         protected AbstractConnectionManager connectionManager;
-        private SlaveConnectionManager slaveConnectionManager;
         protected AbstractConnectionManager adminConnectionManager;
         protected ConnectionFactory connectionFactory;
         private List<SlaveConnectionManager> slaveConnectionManagers = new List<SlaveConnectionManager>();
